@@ -543,6 +543,46 @@ namespace SynoNor.AccesoDatos.EntityFramework
             }
         }
         private global::System.Nullable<int> _Folio;
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string Version
+        {
+            get
+            {
+                return _Version;
+            }
+            set
+            {
+                this.ReportPropertyChanging("Version");
+                _Version = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this.ReportPropertyChanged("Version");
+            }
+        }
+        private string _Version;
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string Xml
+        {
+            get
+            {
+                return _Xml;
+            }
+            set
+            {
+                this.ReportPropertyChanging("Xml");
+                _Xml = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this.ReportPropertyChanged("Xml");
+            }
+        }
+        private string _Xml;
         #endregion
     }
     #endregion

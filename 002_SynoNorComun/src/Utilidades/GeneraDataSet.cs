@@ -1,5 +1,4 @@
 using System;
-using SynoNor.Comun.Entidades.DeSistema.Catalogo;
 using SynoNor.Comun.Entidades.DeSistema.DataSet;
 using SynoNor.Comun.Entidades.DeSistema.Version32;
 using SynoNor.Comun.Entidades.DeSistema.Version30;

@@ -4,9 +4,6 @@ using System.Xml.Schema;
 using System.Xml.Serialization;
 using SynoNor.Comun.Enumeradores;
 using SynoNor.AccesoDatos.EntityFramework;
-using SynoNor.Comun.Modelo.Servicios;
-using SynoNor.Comun.WSTimbradoCFDI33;
-using SynoNor.Comun.Modelo;
 using SynoNor.AccesoDatos;
 
 namespace SynoNor.Comun.Utilidades

@@ -202,8 +202,8 @@ namespace SynoNor.Comun.Utilidades
 
 
         /// <summary>
-        /// Opens a base64 PKCS#12 blob with its password. The key is exportable and persisted. On a
-        /// bad blob or password, ThrowException's result is not thrown, so this may return null.
+        /// Opens a base64 PKCS#12 blob with its password. The key is exportable and persisted. A
+        /// bad blob or password ends in the fault E5008.
         /// </summary>
         public static X509Certificate2 abreCertificadoEmisor(string cer64, string contraseña)
         {
@@ -215,7 +215,7 @@ namespace SynoNor.Comun.Utilidades
             }
             catch
             {
-                ManejadorExcepciones.ThrowException(EnumErroresSynoNor.E5008_ErrorObtieneCertificado, "Error al abrir el certificado del PAC, por favor reinstale el certificado o contacte al soporte tecnico.", "", ManejadorExcepciones.EnumErrorDesde.Cliente);
+                throw ManejadorExcepciones.ThrowException(EnumErroresSynoNor.E5008_ErrorObtieneCertificado, "Error al abrir el certificado del PAC, por favor reinstale el certificado o contacte al soporte tecnico.", "", ManejadorExcepciones.EnumErrorDesde.Cliente);
             }
             return certEmisor;
         }

@@ -104,6 +104,15 @@ namespace SynoNor.Comun.Utilidades
         }
 
         /// <summary>
+        /// The same fault as the four-argument form, raised by the client's data, with no real
+        /// message.
+        /// </summary>
+        public static SoapException ThrowException(EnumErroresSynoNor errorEnum, string mensajeError)
+        {
+            return ManejadorExcepciones.ThrowException((int)errorEnum, mensajeError, "", EnumErrorDesde.Cliente);
+        }
+
+        /// <summary>
         /// Metodo que genera una nueva excepcion.
         /// </summary>
         private static SoapException ThrowException(int numeroError, string mensajeError, string mensajeExcepcionReal, EnumErrorDesde errorDesde)

@@ -4,9 +4,7 @@ namespace SynoNor.Comun.Utilidades
     using System.Web;
     using Enumeradores;
     using System.IO;
-    using SAT.CFDI.Llamadas;
     using SAT.CFDI.Cliente.Procesamiento;
-    using SynoNor.Comun.Entidades.DAO;
     using System.Security.Cryptography.X509Certificates;
 
 

@@ -8,8 +8,6 @@ namespace SynoNor.Comun.Utilidades
     using System;
     using System.Collections.Generic;
     using SynoNor.Comun.Enumeradores;
-    using SynoNor.Comun.MD5;
-    using SAT.CFDI.Llamadas;
     using System.Linq;
 
     #region Validador XML Singleton

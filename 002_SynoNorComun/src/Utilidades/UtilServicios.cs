@@ -1,4 +1,6 @@
 using System;
+using SynoNor.Comun.Utilidades.Criptografia.BouncyCastle;
+using SynoNor.Comun.Entidades.Security;
 using System.Linq;
 using System.Text;
 using SynoNor.Comun.Entidades.Servicios.LiberaServicios;
@@ -37,7 +39,7 @@ namespace SynoNor.Comun.Utilidades
                     // Buscar el certificado de esta peticion
                     CertificadoInterfaz certificado = null;
 
-                    string numeroCertificado = MotorSeguridad.Encrypta(peticion.NumeroCertificado, true, "");
+                    string numeroCertificado = BouncyCastleCryptoUtil.Encrypt(peticion.NumeroCertificado, true, "");
 
                     using (SynoNorEntities context = new SynoNorEntities())
                     {
@@ -47,8 +49,8 @@ namespace SynoNor.Comun.Utilidades
 
                     if (certificado != null)
                     {
-                        certificadoPeticion.Import(Convert.FromBase64String(MotorSeguridad.Decrypta(certificado.PFX, true, "")),
-                                                  MotorSeguridad.Decrypta(certificado.PWD, true, ""),
+                        certificadoPeticion.Import(Convert.FromBase64String(BouncyCastleCryptoUtil.Decrypt(certificado.PFX, true, "")),
+                                                  BouncyCastleCryptoUtil.Decrypt(certificado.PWD, true, ""),
                                                   X509KeyStorageFlags.MachineKeySet |
                                                   X509KeyStorageFlags.Exportable |
                                                   X509KeyStorageFlags.PersistKeySet);

@@ -12,7 +12,6 @@ using System.Xml.Xsl;
 using SynoNor.Comun.Entidades.DeSistema;
 using SynoNor.Comun.Entidades.DeSistema.Version32;
 using SAT.CFDI.Cliente.Procesamiento;
-using SAT.CFDI.Cliente.Procesamiento.TFD;
 using ThoughtWorks.QRCode.Codec;
 using System.Xml.Schema;
 using SynoNor.Comun.Enumeradores;
@@ -23,8 +22,6 @@ using SynoNor.AccesoDatos.EntityFramework;
 using System.Security.Principal;
 using System.Drawing.Drawing2D;
 using System.Configuration;
-using SynoNor.Comun.Entidades.DeSistema.Version3;
-using SynoNor.Comun.Entidades.DeSistema.Contabilidad;
 using SynoNor.AccesoDatos;
 
 namespace SynoNor.Comun.Utilidades
@@ -147,9 +144,11 @@ namespace SynoNor.Comun.Utilidades
         /// <param name="httpXSd">Ruta del http de los xsd</param>
         /// <param name="rutaXSLT">Ruta del XSLT</param>
         /// <returns>List(Of Entidades.DeSistema.ComplementoNameSpace)</returns>
-        public static List<ComplementoNameSpace> obtenerListaComplementoNamespace(string version, bool usarLocal, bool http, string httpXsd, string rutaXSLT)
+        public static List<ComplementoNameSpace> obtenerListaComplementoNamespace(string version, bool usarLocal, bool http, string httpXsd, string rutaXSLT, bool archivosXsdDesdeConfiguracion = true)
         {
             List<ComplementoNameSpace> listaComplementoNamespace = new List<ComplementoNameSpace>();
+            // With CargarXsdsDesdeConfiguracion false no complement schema is loaded.
+            if (!archivosXsdDesdeConfiguracion) return listaComplementoNamespace;
             // The version must be exactly "3.0" or "3.2"; any other value returns an empty list.
             // With http, the schemas are given as URLs, either under httpXsd or on the SAT site.
             // Without http, they are read from disk.
@@ -247,9 +246,11 @@ namespace SynoNor.Comun.Utilidades
         /// ventavehiculos and terceros. The version, http and path rules are the same as in
         /// obtenerListaComplementoNamespace.
         /// </summary>
-        public static List<ComplementoNameSpace> obtenerListaComplementoConceptoNamespace(string version, bool usarLocal, bool http, string httpXsd, string rutaXSLT)
+        public static List<ComplementoNameSpace> obtenerListaComplementoConceptoNamespace(string version, bool usarLocal, bool http, string httpXsd, string rutaXSLT, bool archivosXsdDesdeConfiguracion = true)
         {
             List<ComplementoNameSpace> listaComplementoNamespace = new List<ComplementoNameSpace>();
+            // With CargarXsdsDesdeConfiguracion false no complement schema is loaded.
+            if (!archivosXsdDesdeConfiguracion) return listaComplementoNamespace;
             if (http)
             {
 
@@ -306,6 +307,31 @@ namespace SynoNor.Comun.Utilidades
             return listaComplementoNamespace;
         }
 
+
+        /// <summary>
+        /// The withholding (retenciones) complements of the given version, with the same http,
+        /// local and path rules as obtenerListaComplementoNamespace.
+        /// </summary>
+        public static List<ComplementoNameSpace> GetRetencionComplementList(string version, bool usarLocal, bool http, string httpXsd, string rutaXSLT, bool archivosXsdDesdeConfiguracion)
+        {
+            List<ComplementoNameSpace> listaComplementoNamespace = new List<ComplementoNameSpace>();
+            if (!archivosXsdDesdeConfiguracion || "1.0" != version) return listaComplementoNamespace;
+            string[,] complementos = { { "dividendos", "dividendos:Dividendos" }, { "intereses", "intereses:Intereses" }, { "pagosaextranjeros", "pagosaextranjeros:Pagosaextranjeros" } };
+            string rutaXSD = rutaXSLT ?? "";
+            if (!rutaXSD.EndsWith(@"")) rutaXSD += @"";
+            for (int i = 0; i < complementos.GetLength(0); i++)
+            {
+                string prefijo = complementos[i, 0];
+                string nameSpace = "http://www.sat.gob.mx/esquemas/retencionpago/1/" + prefijo;
+                if (http)
+                    listaComplementoNamespace.Add(new ComplementoNameSpace(prefijo, complementos[i, 1], nameSpace, usarLocal
+                        ? String.Format("{0}sat/archivos/retencion/1.0/local/xsd/{1}.xsd", httpXsd, prefijo)
+                        : String.Format("{0}/{1}.xsd", nameSpace, prefijo)));
+                else if (!String.IsNullOrEmpty(rutaXSLT))
+                    listaComplementoNamespace.Add(new ComplementoNameSpace(prefijo, complementos[i, 1], nameSpace, XmlReader.Create(new MemoryStream(Encoding.UTF8.GetBytes(File.ReadAllText(String.Format(@"{0}sat\archivos\retencion\1.0\local\xsd\{1}.xsd", rutaXSD, prefijo)))))));
+            }
+            return listaComplementoNamespace;
+        }
       
         /// <summary>
         /// Obtiene la cadena original del xml especificado

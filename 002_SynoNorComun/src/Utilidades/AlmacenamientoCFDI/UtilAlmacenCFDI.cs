@@ -1,4 +1,5 @@
 using System;
+using SynoNor.Comun.Utilidades.Criptografia.BouncyCastle;
 using System.Collections.Generic;
 using System.Text;
 using SynoNor.AccesoDatos.EntityFramework;
@@ -99,7 +100,7 @@ namespace SynoNor.Comun.Utilidades.AlmacenamientoCFDI
 			string Dd = tfd.FechaTimbre.Day.ToString("00");
 			// The UUID is stored encrypted and must be decrypted before it can become a folder
 			// name.
-			string uuid = MotorSeguridad.Decrypta(tfd.UUID, true, "");
+			string uuid = BouncyCastleCryptoUtil.Decrypt(tfd.UUID, true, "");
 
 			if (rutaBaseAlmacenCFDI.EndsWith(Path.DirectorySeparatorChar.ToString()))
 				rutaBaseAlmacenCFDI = rutaBaseAlmacenCFDI.Remove(rutaBaseAlmacenCFDI.Length - 1, 1);
@@ -181,7 +182,7 @@ namespace SynoNor.Comun.Utilidades.AlmacenamientoCFDI
 										if (!File.Exists(rutaArchivo))
 										{
 											if (encriptar)
-												xml = MotorSeguridad.Encrypta(xml, true, "");
+												xml = BouncyCastleCryptoUtil.Encrypt(xml, true, "");
 											File.WriteAllBytes(rutaArchivo, Encoding.UTF8.GetBytes(xml));
 										}
 										lGuardado = true;
@@ -203,7 +204,7 @@ namespace SynoNor.Comun.Utilidades.AlmacenamientoCFDI
 									if (!File.Exists(rutaArchivo))
 									{
 										if (encriptar)
-											xml = MotorSeguridad.Encrypta(xml, true, "");
+											xml = BouncyCastleCryptoUtil.Encrypt(xml, true, "");
 										File.WriteAllBytes(rutaArchivo, Encoding.UTF8.GetBytes(xml));
 									}
 									lGuardado = true;
@@ -301,7 +302,7 @@ namespace SynoNor.Comun.Utilidades.AlmacenamientoCFDI
 							if (!File.Exists(rutaArchivo))
 							{
 								if (encriptar)
-									xml = MotorSeguridad.Encrypta(xml, true, "");
+									xml = BouncyCastleCryptoUtil.Encrypt(xml, true, "");
 								File.WriteAllBytes(rutaArchivo, Encoding.UTF8.GetBytes(xml));
 							}
 							lGuardado = true;
@@ -323,7 +324,7 @@ namespace SynoNor.Comun.Utilidades.AlmacenamientoCFDI
 						if (!File.Exists(rutaArchivo))
 						{
 							if (encriptar)
-								xml = MotorSeguridad.Encrypta(xml, true, "");
+								xml = BouncyCastleCryptoUtil.Encrypt(xml, true, "");
 							File.WriteAllBytes(rutaArchivo, Encoding.UTF8.GetBytes(xml));
 						}
 						lGuardado = true;
@@ -356,7 +357,7 @@ namespace SynoNor.Comun.Utilidades.AlmacenamientoCFDI
 				{
 					string strRFC = tfd.RFCEmisor;
 					if (decriptarRFCEmisor)
-						strRFC = MotorSeguridad.Decrypta(strRFC, true, "");
+						strRFC = BouncyCastleCryptoUtil.Decrypt(strRFC, true, "");
 
 					AccesoStorage[] arrayAccesosStorage = obtenerAccesoStorage(tfd, strRFC);
 
@@ -373,7 +374,7 @@ namespace SynoNor.Comun.Utilidades.AlmacenamientoCFDI
 								if (accesoStorage.RutaDirectorioFinal.StartsWith(Path.DirectorySeparatorChar.ToString() + Path.DirectorySeparatorChar.ToString(), StringComparison.InvariantCultureIgnoreCase))
 								{
 									string Nombre = string.Format("{0}.txt",
-											MotorSeguridad.Decrypta(tfd.UUID, true, ""));
+											BouncyCastleCryptoUtil.Decrypt(tfd.UUID, true, ""));
 									RutaArchivoXML = Path.Combine(
 										accesoStorage.RutaDirectorioFinal,
 										Nombre);
@@ -387,7 +388,7 @@ namespace SynoNor.Comun.Utilidades.AlmacenamientoCFDI
 											// An empty file is returned as is without decryption,
 											// and the search moves on to the next storage.
 											if (!string.IsNullOrEmpty(ArchivoXML))
-												ArchivoXML = MotorSeguridad.Decrypta(ArchivoXML, true, "");
+												ArchivoXML = BouncyCastleCryptoUtil.Decrypt(ArchivoXML, true, "");
 										}
 									}
 									else
@@ -405,7 +406,7 @@ namespace SynoNor.Comun.Utilidades.AlmacenamientoCFDI
 										Directory.CreateDirectory(accesoStorage.RutaDirectorioFinal);
 
 									string Nombre = string.Format("{0}.txt",
-										MotorSeguridad.Decrypta(tfd.UUID, true, ""));
+										BouncyCastleCryptoUtil.Decrypt(tfd.UUID, true, ""));
 									RutaArchivoXML = Path.Combine(accesoStorage.RutaDirectorioFinal,
 										Nombre);
 
@@ -413,7 +414,7 @@ namespace SynoNor.Comun.Utilidades.AlmacenamientoCFDI
 									{
 										ArchivoXML = File.ReadAllText(RutaArchivoXML);
 										if (!string.IsNullOrEmpty(ArchivoXML))
-											ArchivoXML = MotorSeguridad.Decrypta(ArchivoXML, true, "");
+											ArchivoXML = BouncyCastleCryptoUtil.Decrypt(ArchivoXML, true, "");
 									}
 								}
 							}
@@ -447,7 +448,7 @@ namespace SynoNor.Comun.Utilidades.AlmacenamientoCFDI
 				{
 					string strRFC = tfd.RFCEmisor;
 					if (decripta)
-						strRFC = MotorSeguridad.Decrypta(strRFC, true, "");
+						strRFC = BouncyCastleCryptoUtil.Decrypt(strRFC, true, "");
 
 					AccesoStorage[] arrayAccesosStorage = obtenerAccesoStorage(tfd, strRFC);
 
@@ -461,7 +462,7 @@ namespace SynoNor.Comun.Utilidades.AlmacenamientoCFDI
 								if (accesoStorage.RutaDirectorioFinal.StartsWith(Path.DirectorySeparatorChar.ToString() + Path.DirectorySeparatorChar.ToString(), StringComparison.InvariantCultureIgnoreCase))
 								{
 									string Nombre = string.Format("{0}.Comentarios.txt",
-											MotorSeguridad.Decrypta(tfd.UUID, true, ""));
+											BouncyCastleCryptoUtil.Decrypt(tfd.UUID, true, ""));
 									RutaArchivoXML = Path.Combine(
 										accesoStorage.RutaDirectorioFinal,
 										Nombre);
@@ -473,7 +474,7 @@ namespace SynoNor.Comun.Utilidades.AlmacenamientoCFDI
 										{
 											ArchivoComentarios = File.ReadAllText(RutaArchivoXML);
 											if (!string.IsNullOrEmpty(ArchivoComentarios))
-												ArchivoComentarios = MotorSeguridad.Decrypta(ArchivoComentarios, true, "");
+												ArchivoComentarios = BouncyCastleCryptoUtil.Decrypt(ArchivoComentarios, true, "");
 										}
 									}
 									else
@@ -489,7 +490,7 @@ namespace SynoNor.Comun.Utilidades.AlmacenamientoCFDI
 										Directory.CreateDirectory(accesoStorage.RutaDirectorioFinal);
 
 									string Nombre = string.Format("{0}.Comentarios.txt",
-										MotorSeguridad.Decrypta(tfd.UUID, true, ""));
+										BouncyCastleCryptoUtil.Decrypt(tfd.UUID, true, ""));
 									RutaArchivoXML = Path.Combine(accesoStorage.RutaDirectorioFinal,
 										Nombre);
 
@@ -497,7 +498,7 @@ namespace SynoNor.Comun.Utilidades.AlmacenamientoCFDI
 									{
 										ArchivoComentarios = File.ReadAllText(RutaArchivoXML);
 										if (!string.IsNullOrEmpty(ArchivoComentarios))
-											ArchivoComentarios = MotorSeguridad.Decrypta(ArchivoComentarios, true, "");
+											ArchivoComentarios = BouncyCastleCryptoUtil.Decrypt(ArchivoComentarios, true, "");
 									}
 								}
 							}
@@ -531,7 +532,7 @@ namespace SynoNor.Comun.Utilidades.AlmacenamientoCFDI
 				{
 					string strRFC = tfd.RFCEmisor;
 					if (decripta)
-						strRFC = MotorSeguridad.Decrypta(strRFC, true, "");
+						strRFC = BouncyCastleCryptoUtil.Decrypt(strRFC, true, "");
 
 					AccesoStorage[] arrayAccesosStorage = obtenerAccesoStorage(tfd, strRFC);
 
@@ -561,7 +562,7 @@ namespace SynoNor.Comun.Utilidades.AlmacenamientoCFDI
 												rutaAcuse = Path.Combine(archivosAcuse.FirstOrDefault().DirectoryName, archivosAcuse.FirstOrDefault().Name);
 												if (File.Exists(rutaAcuse))
 												{
-													RutaArchivoXML = MotorSeguridad.Decrypta(File.ReadAllText(rutaAcuse), true, "");
+													RutaArchivoXML = BouncyCastleCryptoUtil.Decrypt(File.ReadAllText(rutaAcuse), true, "");
 													break;
 												}
 											}
@@ -583,7 +584,7 @@ namespace SynoNor.Comun.Utilidades.AlmacenamientoCFDI
 										string rutaAcuse = Path.Combine(archivosAcuse.FirstOrDefault().DirectoryName, archivosAcuse.FirstOrDefault().Name);
 										if (File.Exists(rutaAcuse))
 										{
-											RutaArchivoXML = MotorSeguridad.Decrypta(File.ReadAllText(rutaAcuse), true, "");
+											RutaArchivoXML = BouncyCastleCryptoUtil.Decrypt(File.ReadAllText(rutaAcuse), true, "");
 											break;
 										}
 									}

@@ -1,4 +1,5 @@
 using System;
+using SynoNor.Comun.Utilidades.Criptografia.BouncyCastle;
 using System.Configuration;
 using System.Globalization;
 using System.IO;
@@ -77,7 +78,7 @@ namespace SynoNor.Comun.Utilidades.AlmacenamientoCFDI
 			try
 			{
 
-				if (UtilAlmacenCFDI.GuardaArchivo(nuevoTFD, MotorSeguridad.Decrypta(nuevoTFD.RFCEmisor, true, ""), string.Format("{0}.sql", MotorSeguridad.Decrypta(nuevoTFD.UUID, true, "")), xml, true))
+				if (UtilAlmacenCFDI.GuardaArchivo(nuevoTFD, BouncyCastleCryptoUtil.Decrypt(nuevoTFD.RFCEmisor, true, ""), string.Format("{0}.sql", BouncyCastleCryptoUtil.Decrypt(nuevoTFD.UUID, true, "")), xml, true))
 				{
 
 					string rutaUnidadRed = string.Empty;
@@ -100,7 +101,7 @@ namespace SynoNor.Comun.Utilidades.AlmacenamientoCFDI
 						Thread.CurrentThread.CurrentUICulture = enUS;
 
 						string RutaArchivoSQLCompleta = Path.Combine(RutaArchivoSQL,
-							string.Format("{0}.sql", MotorSeguridad.Decrypta(nuevoTFD.HashSinTimbre, "")));
+							string.Format("{0}.sql", BouncyCastleCryptoUtil.Decrypt(nuevoTFD.HashSinTimbre, "")));
 
 						Guid? Id_Folios_Detalle = new Guid?();
 						Guid? Id_Num_Emisor = new Guid?();

@@ -1,4 +1,5 @@
 using System;
+using SynoNor.Comun.Entidades.Security;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;

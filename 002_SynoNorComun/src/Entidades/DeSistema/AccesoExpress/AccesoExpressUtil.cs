@@ -1,4 +1,5 @@
 using System;
+using SynoNor.Comun.Utilidades.Criptografia.BouncyCastle;
 using System.Linq;
 using System.Linq.Expressions;
 using System.Xml;
@@ -103,7 +104,7 @@ namespace SynoNor.Comun.Entidades.DeSistema.AccesoExpress
                     case Mono.Security.X509.X509ChainStatusFlags.NotTimeNested:
                         // The hex serial is looked up as its decimal text, e.g. "1F" becomes "31".
                         String numeroCertificado = long.Parse(certificadoPeticion.SerialNumber, System.Globalization.NumberStyles.HexNumber).ToString();
-                        string numeroCertificadoEncriptado = MotorSeguridad.Encrypta(numeroCertificado);
+                        string numeroCertificadoEncriptado = BouncyCastleCryptoUtil.Encrypt(numeroCertificado);
 
                         CertificadoInterfaz certificadoInterfazTimbradoExpress = null;
                         try

@@ -7,7 +7,6 @@ using System.Security.Cryptography.X509Certificates;
 using SynoNor.Comun.Enumeradores;
 using SynoNor.Comun.Entidades.Security;
 using Tipos = SynoNor.Comun.Entidades;
-using SynoNor.Comun.Extensores;
 using SynoNor.Comun.Entidades.Servicios;
 using SynoNor.Comun.Utilidades;
 namespace SynoNor.Comun.Entidades.DeSistema.Servicios
@@ -40,8 +39,8 @@ namespace SynoNor.Comun.Entidades.DeSistema.Servicios
 
                 //Obtenemos el certificado
                 certificadoPeticion = new X509Certificate2();
-                certificadoPeticion.Import(Convert.FromBase64String(Comun.Utilidades.MotorSeguridad.Decrypta(usuarioServicioTimbrado.CertificadoInterfaz.PFX, true)),
-                    Comun.Utilidades.MotorSeguridad.Decrypta(usuarioServicioTimbrado.CertificadoInterfaz.PWD, true),
+                certificadoPeticion.Import(Convert.FromBase64String(Comun.Utilidades.Criptografia.BouncyCastle.BouncyCastleCryptoUtil.Decrypt(usuarioServicioTimbrado.CertificadoInterfaz.PFX, true)),
+                    Comun.Utilidades.Criptografia.BouncyCastle.BouncyCastleCryptoUtil.Decrypt(usuarioServicioTimbrado.CertificadoInterfaz.PWD, true),
                     X509KeyStorageFlags.MachineKeySet | X509KeyStorageFlags.Exportable | X509KeyStorageFlags.PersistKeySet);
 
                 RSACryptoServiceProvider Key = (RSACryptoServiceProvider)certificadoPeticion.PrivateKey;

@@ -11,7 +11,6 @@ using System.Xml.XPath;
 using System.Security.Cryptography.X509Certificates;
 
 using SynoNor.AccesoDatos.EntityFramework;
-using SAT.CFDI.Cliente.Procesamiento.ServicioTimbradoCFDI;
 
 namespace SynoNor.Comun.Entidades.DeSistema.Tickets
 {

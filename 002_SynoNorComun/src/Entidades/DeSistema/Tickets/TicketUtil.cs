@@ -1,4 +1,5 @@
 using System;
+using SynoNor.Comun.Utilidades.Criptografia.BouncyCastle;
 using System.Collections.Generic;
 using System.Linq;
 using System.Security.Cryptography.Xml;
@@ -204,7 +205,7 @@ namespace SynoNor.Comun.Entidades.DeSistema.Tickets
                         var numCertificado = Int64.Parse(cert.SerialNumber, System.Globalization.NumberStyles.HexNumber).ToString();
                         // Stored certificate numbers are looked up by their encrypted form, so the
                         // same encryption must be used here to match.
-                        var numeroCertificadoEncriptado = MotorSeguridad.Encrypta(numCertificado, true);
+                        var numeroCertificadoEncriptado = BouncyCastleCryptoUtil.Encrypt(numCertificado, true);
 
                         CertificadoClienteExpress certificadoClienteExpress = null;
                         try

@@ -1,4 +1,5 @@
 using System;
+using SynoNor.Comun.Entidades.Security;
 
 namespace SynoNor.Comun.Entidades.Servicios.LiberaServicios
 {

@@ -1,4 +1,5 @@
 using System;
+using SynoNor.Comun.Entidades.Security;
 using System.Xml.Serialization;
 using SynoNor.Comun.Enumeradores;
 

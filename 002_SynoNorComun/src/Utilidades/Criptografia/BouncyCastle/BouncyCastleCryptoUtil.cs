@@ -270,7 +270,7 @@ namespace SynoNor.Comun.Utilidades.Criptografia.BouncyCastle
             }
             catch
             {
-                ManejadorExcepciones.ThrowException(EnumErroresSynoNor.NoSePudoAbrirElCertificado, "Error al abrir el certificado del PAC, por favor reinstale el certificado o contacte al soporte tecnico.");
+                throw ManejadorExcepciones.ThrowException(EnumErroresSynoNor.NoSePudoAbrirElCertificado, "Error al abrir el certificado del PAC, por favor reinstale el certificado o contacte al soporte tecnico.");
             }
 
             return certificado;
