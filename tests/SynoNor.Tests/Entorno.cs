@@ -1,0 +1,100 @@
+using System;
+using System.IO;
+using System.Security.Cryptography.X509Certificates;
+using Org.BouncyCastle.Asn1.X509;
+using Org.BouncyCastle.Crypto;
+using Org.BouncyCastle.Crypto.Generators;
+using Org.BouncyCastle.Crypto.Operators;
+using Org.BouncyCastle.Math;
+using Org.BouncyCastle.Pkcs;
+using Org.BouncyCastle.Security;
+using Org.BouncyCastle.X509;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace SynoNor.Tests
+{
+    /// <summary>
+    /// Test data made at run time under the test's output folder: a root CA (in "raices"), a
+    /// client certificate it signs, one it does not, and the PAC certificate (PAC_Pruebas, PFX
+    /// password as SATConfiguracion has it).
+    /// </summary>
+    public static class Entorno
+    {
+        public const string PasswordPac = "<PFX_PASSWORD>";
+        public static readonly string Base = AppDomain.CurrentDomain.BaseDirectory;
+        public static readonly SecureRandom Azar = new SecureRandom();
+        public static readonly AsymmetricCipherKeyPair LlaveRaiz = Llave();
+        public static readonly Org.BouncyCastle.X509.X509Certificate Raiz = Certificado("CN=Raiz Pruebas", "CN=Raiz Pruebas", LlaveRaiz.Public, LlaveRaiz.Private, BigInteger.One, true);
+        public static readonly AsymmetricCipherKeyPair LlaveCliente = Llave();
+        public static readonly X509Certificate2 Cliente = ConLlave(Certificado("CN=Cliente Pruebas, OID.2.5.4.45=AAA010101AAA", "CN=Raiz Pruebas", LlaveCliente.Public, LlaveRaiz.Private, BigInteger.ValueOf(0x1F), false), LlaveCliente, "x");
+        public static readonly AsymmetricCipherKeyPair LlaveAjeno = Llave();
+        public static readonly X509Certificate2 Ajeno = ConLlave(Certificado("CN=Ajeno", "CN=Ajeno", LlaveAjeno.Public, LlaveAjeno.Private, BigInteger.ValueOf(7), false), LlaveAjeno, "x");
+        public static readonly AsymmetricCipherKeyPair LlavePac = Llave();
+        public static readonly Org.BouncyCastle.X509.X509Certificate CertPac = Certificado("CN=PAC Pruebas", "CN=Raiz Pruebas", LlavePac.Public, LlaveRaiz.Private, new BigInteger(1, System.Text.Encoding.ASCII.GetBytes("20001000000300022815")), false);
+
+        static Entorno()
+        {
+            Directory.SetCurrentDirectory(Base);
+            Directory.CreateDirectory(Path.Combine(Base, "raices"));
+            File.WriteAllBytes(Path.Combine(Base, "raices", "raiz.cer"), Raiz.GetEncoded());
+            Directory.CreateDirectory(Path.Combine(Base, "PAC_Pruebas"));
+            File.WriteAllBytes(Path.Combine(Base, "PAC_Pruebas", "pac.pfx"), Pfx(CertPac, LlavePac, PasswordPac));
+            File.WriteAllBytes(Path.Combine(Base, "PAC_Pruebas", "pac.cer"), CertPac.GetEncoded());
+        }
+
+        public static void Inicia()
+        {
+        }
+
+        public static AsymmetricCipherKeyPair Llave()
+        {
+            RsaKeyPairGenerator generador = new RsaKeyPairGenerator();
+            generador.Init(new Org.BouncyCastle.Crypto.KeyGenerationParameters(Azar, 1024));
+            return generador.GenerateKeyPair();
+        }
+
+        public static Org.BouncyCastle.X509.X509Certificate Certificado(string sujeto, string emisor, AsymmetricKeyParameter publica, AsymmetricKeyParameter firmante, BigInteger serie, bool autoridad)
+        {
+            X509V3CertificateGenerator g = new X509V3CertificateGenerator();
+            g.SetSerialNumber(serie);
+            g.SetIssuerDN(new X509Name(emisor));
+            g.SetSubjectDN(new X509Name(sujeto));
+            g.SetNotBefore(DateTime.UtcNow.AddDays(-1));
+            g.SetNotAfter(DateTime.UtcNow.AddYears(1));
+            g.SetPublicKey(publica);
+            if (autoridad)
+                g.AddExtension(X509Extensions.BasicConstraints, true, new BasicConstraints(true));
+            return g.Generate(new Asn1SignatureFactory("SHA1WITHRSA", firmante, Azar));
+        }
+
+        public static byte[] Pfx(Org.BouncyCastle.X509.X509Certificate cert, AsymmetricCipherKeyPair llave, string password)
+        {
+            Pkcs12Store store = new Pkcs12StoreBuilder().Build();
+            X509CertificateEntry entrada = new X509CertificateEntry(cert);
+            store.SetCertificateEntry("cert", entrada);
+            store.SetKeyEntry("cert", new AsymmetricKeyEntry(llave.Private), new[] { entrada });
+            using (MemoryStream ms = new MemoryStream())
+            {
+                store.Save(ms, password.ToCharArray(), Azar);
+                return Pkcs12Utilities.ConvertToDefiniteLength(ms.ToArray());
+            }
+        }
+
+        public static X509Certificate2 ConLlave(Org.BouncyCastle.X509.X509Certificate cert, AsymmetricCipherKeyPair llave, string password)
+        {
+            return new X509Certificate2(Pfx(cert, llave, password), password, X509KeyStorageFlags.Exportable);
+        }
+
+        /// <summary>
+        /// The ASP.NET host's part: a current request whose application folder is the given one.
+        /// </summary>
+        public static void HttpContextEn(string carpeta)
+        {
+            AppDomain.CurrentDomain.SetData(".appPath", carpeta);
+            AppDomain.CurrentDomain.SetData(".appVPath", "/app");
+            System.Web.HttpContext.Current = new System.Web.HttpContext(new System.Web.Hosting.SimpleWorkerRequest("/app", carpeta, "x.aspx", "", new StringWriter()));
+        }
+    }
+}
