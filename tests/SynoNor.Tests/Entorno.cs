@@ -88,13 +88,32 @@ namespace SynoNor.Tests
         }
 
         /// <summary>
-        /// The ASP.NET host's part: a current request whose application folder is the given one.
+        /// The ASP.NET host's part runs in its own application domain: once System.Web has a
+        /// current request, Mono reads the settings from the web configuration for the rest of
+        /// the domain's life.
         /// </summary>
-        public static void HttpContextEn(string carpeta)
+        public static Aspnet NuevoAspnet()
+        {
+            AppDomain dominio = AppDomain.CreateDomain("aspnet" + Guid.NewGuid(), null, AppDomain.CurrentDomain.SetupInformation);
+            return (Aspnet)dominio.CreateInstanceAndUnwrap(typeof(Aspnet).Assembly.FullName, typeof(Aspnet).FullName);
+        }
+    }
+
+    public class Aspnet : MarshalByRefObject
+    {
+        /// <summary>
+        /// A current request whose application folder is the given one.
+        /// </summary>
+        public void HttpContextEn(string carpeta)
         {
             AppDomain.CurrentDomain.SetData(".appPath", carpeta);
             AppDomain.CurrentDomain.SetData(".appVPath", "/app");
             System.Web.HttpContext.Current = new System.Web.HttpContext(new System.Web.Hosting.SimpleWorkerRequest("/app", carpeta, "x.aspx", "", new StringWriter()));
+        }
+
+        public string NombreServidor(bool incluyeDirVirtual, bool esLocal)
+        {
+            return SynoNor.Comun.Utilidades.Utiles.obtenerNombreServidor(System.Web.HttpContext.Current, incluyeDirVirtual, esLocal);
         }
     }
 }

@@ -696,7 +696,7 @@ namespace SynoNor.Comun.Utilidades
                     // The gray level is the plain average of R, G and B. For example, (30, 60, 90)
                     // gives 60.
                     int c = (pixelColor.R + pixelColor.G + pixelColor.B) / 3;
-                    newBitmap.SetPixel(i, j, Color.FromArgb(0, c, c, c));
+                    newBitmap.SetPixel(i, j, Color.FromArgb(pixelColor.A, c, c, c));
                 }
             }
             return newBitmap;

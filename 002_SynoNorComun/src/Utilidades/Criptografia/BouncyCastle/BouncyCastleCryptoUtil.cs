@@ -166,7 +166,7 @@ namespace SynoNor.Comun.Utilidades.Criptografia.BouncyCastle
 
                 MemoryStream outp = new MemoryStream();
                 store.Save(outp, password, random2);
-                byteCert = outp.GetBuffer();
+                byteCert = outp.ToArray();
 
                 //Hay que hacer esta limpia para que quede justo en locngitud la llave privada
                 byteCert = Pkcs12Utilities.ConvertToDefiniteLength(byteCert, password);
