@@ -42,6 +42,12 @@ namespace SynoNor.Tests
             Directory.CreateDirectory(Path.Combine(Base, "PAC_Pruebas"));
             File.WriteAllBytes(Path.Combine(Base, "PAC_Pruebas", "pac.pfx"), Pfx(CertPac, LlavePac, PasswordPac));
             File.WriteAllBytes(Path.Combine(Base, "PAC_Pruebas", "pac.cer"), CertPac.GetEncoded());
+            // Outside a request SATConfiguracion reads the PAC files from the assembly's folder
+            // with "bin" taken out of its path.
+            string rutaEjecucion = Path.GetDirectoryName(new Uri(typeof(SynoNor.Comun.Utilidades.SATConfiguracion).Assembly.CodeBase).LocalPath).Replace("bin", "");
+            Directory.CreateDirectory(Path.Combine(rutaEjecucion, "PAC_Pruebas"));
+            foreach (string archivo in new[] { "pac.pfx", "pac.cer" })
+                File.Copy(Path.Combine(Base, "PAC_Pruebas", archivo), Path.Combine(rutaEjecucion, "PAC_Pruebas", archivo), true);
         }
 
         public static void Inicia()
@@ -92,9 +98,28 @@ namespace SynoNor.Tests
         /// current request, Mono reads the settings from the web configuration for the rest of
         /// the domain's life.
         /// </summary>
-        public static Aspnet NuevoAspnet()
+        /// <summary>
+        /// An ASP.NET application on the output folder (its settings as web.config), as the web
+        /// server hosts the service.
+        /// </summary>
+        public static Aspnet NuevaAplicacionWeb()
         {
-            AppDomain dominio = AppDomain.CreateDomain("aspnet" + Guid.NewGuid(), null, AppDomain.CurrentDomain.SetupInformation);
+            string web = Path.Combine(Base, "web");
+            Directory.CreateDirectory(Path.Combine(web, "bin"));
+            Directory.CreateDirectory(Path.Combine(web, "PAC_Pruebas"));
+            foreach (string archivo in Directory.GetFiles(Base, "*.dll"))
+                File.Copy(archivo, Path.Combine(web, "bin", Path.GetFileName(archivo)), true);
+            File.Copy(Path.Combine(Base, "PAC_Pruebas", "pac.pfx"), Path.Combine(web, "PAC_Pruebas", "pac.pfx"), true);
+            File.Copy(AppDomain.CurrentDomain.SetupInformation.ConfigurationFile, Path.Combine(web, "web.config"), true);
+            return (Aspnet)System.Web.Hosting.ApplicationHost.CreateApplicationHost(typeof(Aspnet), "/app", web);
+        }
+
+        public static Aspnet NuevoAspnet(string archivoConfiguracion = null)
+        {
+            AppDomainSetup setup = AppDomain.CurrentDomain.SetupInformation;
+            if (archivoConfiguracion != null)
+                setup.ConfigurationFile = archivoConfiguracion;
+            AppDomain dominio = AppDomain.CreateDomain("aspnet" + Guid.NewGuid(), null, setup);
             return (Aspnet)dominio.CreateInstanceAndUnwrap(typeof(Aspnet).Assembly.FullName, typeof(Aspnet).FullName);
         }
     }
@@ -106,9 +131,35 @@ namespace SynoNor.Tests
         /// </summary>
         public void HttpContextEn(string carpeta)
         {
+            if (System.Web.Hosting.HostingEnvironment.IsHosted)
+            {
+                System.Web.HttpContext.Current = new System.Web.HttpContext(new System.Web.Hosting.SimpleWorkerRequest("x.aspx", "", new StringWriter()));
+                return;
+            }
             AppDomain.CurrentDomain.SetData(".appPath", carpeta);
             AppDomain.CurrentDomain.SetData(".appVPath", "/app");
             System.Web.HttpContext.Current = new System.Web.HttpContext(new System.Web.Hosting.SimpleWorkerRequest("/app", carpeta, "x.aspx", "", new StringWriter()));
+        }
+
+        /// <summary>
+        /// Stamps a TFD as the service does, under a request when conPeticion. Returns the serialized TFD and its cadena original,
+        /// or null and the fault's code.
+        /// </summary>
+        public string[] Timbra(string carpeta, string selloCFD, bool conPeticion)
+        {
+            if (conPeticion)
+                HttpContextEn(carpeta);
+            var configuracion = SynoNor.Comun.Utilidades.SATConfiguracion.Instancia;
+            var manejador = new SynoNor.Comun.Utilidades.ManejadorCryptoTFD();
+            try
+            {
+                var tfd = manejador.firmaTFD(null, selloCFD, configuracion, SynoNor.Comun.Enumeradores.TimbradoModoEnum.Pruebas, new SynoNor.AccesoDatos.EntityFramework.SegUsuarioWS(), "127.0.0.1");
+                return new[] { SynoNor.Comun.Utilidades.Serializador.SerializaTFD(tfd), manejador.CadenaOriginalTFD };
+            }
+            catch (System.Web.Services.Protocols.SoapException e)
+            {
+                return new[] { null, e.Detail.SelectSingleNode("Error/CodigoError").InnerText };
+            }
         }
 
         public string NombreServidor(bool incluyeDirVirtual, bool esLocal)

@@ -283,10 +283,9 @@ namespace SynoNor.Comun.Utilidades
                             throw new Exception("No se pudo generar el PFX con el PEM y el KEY recibido, por favor envie los datos correctos.");
                         else
                         {
-                            certEmisor = new X509Certificate2();
 
                             // Imported without Exportable, unlike the single-blob overload.
-                            certEmisor.Import(certBytes, clave, X509KeyStorageFlags.PersistKeySet);
+                            certEmisor = new X509Certificate2(certBytes, clave, X509KeyStorageFlags.PersistKeySet);
                         }
                     }
                     else

@@ -115,10 +115,9 @@ namespace SynoNor.Comun.Utilidades
 					try
 					{
 						byteCertificado = File.ReadAllBytes(filePathCertificado);
-						this.certificado_Publico = new X509Certificate2();
 						// Exportable allows the private key to be exported, and PersistKeySet
 						// keeps it in the key store after import.
-						this.certificado_Publico.Import(byteCertificado, "<PFX_PASSWORD>", X509KeyStorageFlags.Exportable | X509KeyStorageFlags.PersistKeySet);
+						this.certificado_Publico = new X509Certificate2(byteCertificado, "<PFX_PASSWORD>", X509KeyStorageFlags.Exportable | X509KeyStorageFlags.PersistKeySet);
 						this.blobCertificado_Publico = this.certificado_Publico.GetRawCertData();
 					}
 					catch (Exception)

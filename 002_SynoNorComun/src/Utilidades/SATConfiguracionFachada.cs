@@ -149,10 +149,9 @@ namespace SynoNor.Comun.Utilidades
                         try
                         {
                             byte[] blobCertificado = File.ReadAllBytes(certificadoPath);
-                            this.certificado_Publico = new X509Certificate2();
                             // MachineKeySet and PersistKeySet keep the imported key in the machine
                             // key store, and Exportable allows that key to be exported later.
-                            this.certificado_Publico.Import(blobCertificado, "PFX_PASSWORD_PLACEHOLDER", X509KeyStorageFlags.PersistKeySet | X509KeyStorageFlags.Exportable | X509KeyStorageFlags.MachineKeySet);
+                            this.certificado_Publico = new X509Certificate2(blobCertificado, "PFX_PASSWORD_PLACEHOLDER", X509KeyStorageFlags.PersistKeySet | X509KeyStorageFlags.Exportable | X509KeyStorageFlags.MachineKeySet);
                             blobCertificado_Publico = this.certificado_Publico.GetRawCertData();
 
                         }

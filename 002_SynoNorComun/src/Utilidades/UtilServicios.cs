@@ -49,7 +49,7 @@ namespace SynoNor.Comun.Utilidades
 
                     if (certificado != null)
                     {
-                        certificadoPeticion.Import(Convert.FromBase64String(BouncyCastleCryptoUtil.Decrypt(certificado.PFX, true, "")),
+                        certificadoPeticion = new X509Certificate2(Convert.FromBase64String(BouncyCastleCryptoUtil.Decrypt(certificado.PFX, true, "")),
                                                   BouncyCastleCryptoUtil.Decrypt(certificado.PWD, true, ""),
                                                   X509KeyStorageFlags.MachineKeySet |
                                                   X509KeyStorageFlags.Exportable |

@@ -1,0 +1,65 @@
+using System;
+using System.IO;
+using System.Security.Cryptography;
+using System.Security.Cryptography.X509Certificates;
+using System.Text;
+using System.Xml;
+using SynoNor.Comun.Entidades.DeSistema.Version30;
+using SynoNor.Comun.Utilidades;
+using SynoNor.StandIns;
+using Xunit;
+
+namespace SynoNor.Tests
+{
+    /// <summary>
+    /// C4, C5: the SAT/PAC settings and the TFD stamp, with the PAC key and with the HSM.
+    /// </summary>
+    public class TimbradoTests
+    {
+        public TimbradoTests()
+        {
+            Entorno.Inicia();
+        }
+
+        private static TimbreFiscalDigital Verifica(string[] resultado, DateTime antes)
+        {
+            Assert.NotNull(resultado[0]);
+            TimbreFiscalDigital tfd = Serializador.DeSerializa<TimbreFiscalDigital>(resultado[0]);
+            Assert.Equal("1.0", tfd.version);
+            Assert.True(Guid.TryParse(tfd.UUID, out _));
+            Assert.Equal(0, tfd.FechaTimbrado.Millisecond);
+            Assert.InRange(tfd.FechaTimbrado, antes, DateTime.Now);
+            Assert.Equal("20001000000300022815", tfd.noCertificadoSAT);
+            Assert.Equal(string.Format("||1.0|{0}|{1:yyyy-MM-ddTHH:mm:ss}|c2VsbG8=|20001000000300022815||", tfd.UUID, tfd.FechaTimbrado), resultado[1]);
+            RSA publica = new X509Certificate2(Entorno.CertPac.GetEncoded()).GetRSAPublicKey();
+            Assert.True(publica.VerifyData(Encoding.UTF8.GetBytes(resultado[1]), Convert.FromBase64String(tfd.selloSAT), HashAlgorithmName.SHA1, RSASignaturePadding.Pkcs1));
+            return tfd;
+        }
+
+        [Fact]
+        public void FirmaTFD_ConLaLlaveDelPac()
+        {
+            DateTime antes = DateTime.Now.AddSeconds(-1);
+            Verifica(Entorno.NuevaAplicacionWeb().Timbra(Path.Combine(Entorno.Base, "web"), "c2VsbG8=", true), antes);
+        }
+
+        [Fact]
+        public void FirmaTFD_ConElHsm()
+        {
+            string config = Path.Combine(Entorno.Base, "luna.config");
+            XmlDocument doc = new XmlDocument();
+            doc.Load(AppDomain.CurrentDomain.SetupInformation.ConfigurationFile);
+            ((XmlElement)doc.SelectSingleNode("//add[@key='FirmarTFD_Luna']")).SetAttribute("value", "true");
+            doc.Save(config);
+            Aspnet servicio = Entorno.NuevoAspnet(config);
+
+            DateTime antes = DateTime.Now.AddSeconds(-1);
+            using (HsmStandIn hsm = new HsmStandIn(47511, Org.BouncyCastle.Security.DotNetUtilities.ToRSA((Org.BouncyCastle.Crypto.Parameters.RsaPrivateCrtKeyParameters)Entorno.LlavePac.Private)))
+            {
+                Verifica(servicio.Timbra(Entorno.Base, "c2VsbG8=", false), antes);
+                Assert.StartsWith("000077CCCC1103V0008PACPRUEBAN00100101000040", hsm.Comandos[0]);
+            }
+            Assert.Equal(new[] { null, "5007" }, servicio.Timbra(Entorno.Base, "c2VsbG8=", false));
+        }
+    }
+}
