@@ -61,5 +61,38 @@ namespace SynoNor.Tests
             }
             Assert.Equal(new[] { null, "5007" }, servicio.Timbra(Entorno.Base, "c2VsbG8=", false));
         }
+
+        [Fact]
+        public void AbreCertificadoEmisor_DeCerYLlavePemConOpenssl()
+        {
+            string ruta = Path.Combine(Entorno.Base, "emisor") + Path.DirectorySeparatorChar;
+            Directory.CreateDirectory(Path.Combine(ruta, "temp"));
+            Directory.CreateDirectory(Path.Combine(ruta, "bin", "open_ssl"));
+            // The OpenSSL host program under the name the code runs: Debian's openssl, with the
+            // PKCS#12 algorithms of the OpenSSL 1.x the code was written for (Mono reads no other).
+            string openssl = Path.Combine(ruta, "bin", "open_ssl", "openssl.exe");
+            File.WriteAllText(openssl, "#!/bin/sh\n[ \"$1\" = pkcs12 ] && exec /usr/bin/openssl \"$@\" -keypbe PBE-SHA1-3DES -certpbe PBE-SHA1-3DES -macalg sha1\nexec /usr/bin/openssl \"$@\"\n");
+            System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("chmod", "+x " + openssl) { UseShellExecute = false }).WaitForExit();
+            // MONO_IOMAP does not reach the working folder of a started process: the code's
+            // "temp\" is given as a link to temp.
+            symlink("temp", ruta + "temp\\");
+
+            string cer64 = Convert.ToBase64String(Entorno.Cliente.RawData);
+            X509Certificate2 abierto = ManejadorCryptoTFD.abreCertificadoEmisor(cer64, Pem(Entorno.LlaveCliente), ruta);
+            Assert.True(abierto.HasPrivateKey);
+            Assert.Equal(Entorno.Cliente.Thumbprint, abierto.Thumbprint);
+            Assert.Null(ManejadorCryptoTFD.abreCertificadoEmisor(cer64, Pem(Entorno.LlaveAjeno), ruta));
+            Assert.Empty(Directory.GetFiles(Path.Combine(ruta, "temp")));
+        }
+
+        [System.Runtime.InteropServices.DllImport("libc")]
+        private static extern int symlink(string destino, string enlace);
+
+        private static string Pem(Org.BouncyCastle.Crypto.AsymmetricCipherKeyPair llave)
+        {
+            StringWriter texto = new StringWriter();
+            new Org.BouncyCastle.OpenSsl.PemWriter(texto).WriteObject(llave.Private);
+            return Convert.ToBase64String(Encoding.ASCII.GetBytes(texto.ToString()));
+        }
     }
 }
