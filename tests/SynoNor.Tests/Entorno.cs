@@ -111,7 +111,9 @@ namespace SynoNor.Tests
                 File.Copy(archivo, Path.Combine(web, "bin", Path.GetFileName(archivo)), true);
             File.Copy(Path.Combine(Base, "PAC_Pruebas", "pac.pfx"), Path.Combine(web, "PAC_Pruebas", "pac.pfx"), true);
             File.Copy(AppDomain.CurrentDomain.SetupInformation.ConfigurationFile, Path.Combine(web, "web.config"), true);
-            return (Aspnet)System.Web.Hosting.ApplicationHost.CreateApplicationHost(typeof(Aspnet), "/app", web);
+            // Created from a domain of its own: starting an application host changes how Mono
+            // reads settings in the domain that starts it.
+            return NuevoAspnet().AplicacionWeb(web);
         }
 
         public static Aspnet NuevoAspnet(string archivoConfiguracion = null)
@@ -160,6 +162,34 @@ namespace SynoNor.Tests
             {
                 return new[] { null, e.Detail.SelectSingleNode("Error/CodigoError").InnerText };
             }
+        }
+
+        /// <summary>
+        /// Checks a signed ticket or Acceso Express request. These calls reach SynoNorEntities,
+        /// and building a context under Mono starts System.Web's runtime in the domain (Entity
+        /// Framework looks for an ASP.NET host), after which settings are read as a web
+        /// application's: so they run here, one domain a call. Returns "ok", "no", or the fault's
+        /// code.
+        /// </summary>
+        public string ValidaFirma(object peticion)
+        {
+            try
+            {
+                X509Certificate2 certificado;
+                bool valida = peticion is SynoNor.Comun.Entidades.DeSistema.Tickets.TicketPeticion
+                    ? SynoNor.Comun.Entidades.DeSistema.Tickets.TicketUtil.validaFirmaTicketPeticion((SynoNor.Comun.Entidades.DeSistema.Tickets.TicketPeticion)peticion, false)
+                    : SynoNor.Comun.Entidades.DeSistema.AccesoExpress.AccesoExpressUtil.validaFirmaAccesoExpress((SynoNor.Comun.Entidades.DeSistema.AccesoExpress.AccesoExpressPeticion)peticion, out certificado);
+                return valida ? "ok" : "no";
+            }
+            catch (System.Web.Services.Protocols.SoapException e)
+            {
+                return e.Detail.SelectSingleNode("Error/CodigoError").InnerText;
+            }
+        }
+
+        public Aspnet AplicacionWeb(string carpeta)
+        {
+            return (Aspnet)System.Web.Hosting.ApplicationHost.CreateApplicationHost(typeof(Aspnet), "/app", carpeta);
         }
 
         public string NombreServidor(bool incluyeDirVirtual, bool esLocal)
