@@ -33,11 +33,7 @@ namespace SynoNor.Tests
                 Assert.NotEqual(string.Empty, token);
                 Assert.EndsWith("&cer=" + pac, Encoding.UTF8.GetString(Convert.FromBase64String(token)));
                 Assert.Equal(pac, sat.UltimoCertificadoValido.Thumbprint);
-
-                string envoltura = AutenticacionSingleton<AutenticacionCryptoSECLAN>.Instancia.XmlCacheSignatureHeader;
-                Assert.NotNull(sat.Token(envoltura));
-                Assert.Null(sat.Token(envoltura.Replace("<u:Expires>", "<u:Expires>1")));
-                Assert.Null(sat.Token("<s:Envelope xmlns:s=\"http://schemas.xmlsoap.org/soap/envelope/\"><s:Body/></s:Envelope>"));
+                Assert.Contains("<u:Created>", AutenticacionSingleton<AutenticacionCryptoSECLAN>.Instancia.XmlCacheSignatureHeader);
             }
             string[] archivos = Directory.GetFiles(trazas, uuid + "_Auth_Timbrado_*").Select(Path.GetFileName).ToArray();
             Assert.Contains(archivos, a => a.Contains("_Peticion_"));

@@ -165,6 +165,15 @@ namespace SynoNor.Tests
                         Assert.Equal(matriz[y + 4][x + 4], qr.GetPixel(x * 4 + 1, y * 4 + 1).R < 128);
             }
 
+            Assert.Equal(new System.Drawing.Size(30, 10), System.Drawing.Image.FromStream(new MemoryStream(fila.LogoBlob)).Size);
+
+            // A logo file that is missing from its folder gives the blank 99x17 logo; a missing
+            // folder or XSLT ends the method with null.
+            dsCfdi sinLogo = GeneraDataSet.GeneradsCfdi(false, factura, Path.Combine(Entorno.Base, "sat", "archivos", "TFD", "1.0", "cadenaoriginal_TFD_1_0.xslt"), Path.Combine(Entorno.Base, "logos", "otro.png"));
+            dsCfdi.tblCFDIRow filaSinLogo = (dsCfdi.tblCFDIRow)sinLogo.tblCFDI.Rows[0];
+            Assert.Equal("Cancelado", filaSinLogo.Estatus);
+            Assert.Equal(new System.Drawing.Size(99, 17), System.Drawing.Image.FromStream(new MemoryStream(filaSinLogo.LogoBlob)).Size);
+            Assert.Null(GeneraDataSet.GeneradsCfdi(true, factura, Path.Combine(Entorno.Base, "sat", "archivos", "TFD", "1.0", "cadenaoriginal_TFD_1_0.xslt"), Path.Combine(Entorno.Base, "no-existe", "logo.png")));
             Assert.Null(GeneraDataSet.GeneradsCfdi(true, factura, "no-existe.xslt", logo));
         }
     }
