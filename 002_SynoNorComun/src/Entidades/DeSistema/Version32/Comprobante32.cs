@@ -189,39 +189,13 @@ namespace SynoNor.Comun.Entidades.DeSistema.Version32
         public string codigoPostal { get; set; }
     }
 
+    /// <summary>
+    /// The issuer's fiscal address: the attributes of t_Ubicacion (the schema requires more of them).
+    /// </summary>
     [Serializable]
     [XmlType(Namespace = "http://www.sat.gob.mx/cfd/3")]
-    public class t_UbicacionFiscal
+    public class t_UbicacionFiscal : t_Ubicacion
     {
-        [XmlAttribute]
-        public string calle { get; set; }
-
-        [XmlAttribute]
-        public string noExterior { get; set; }
-
-        [XmlAttribute]
-        public string noInterior { get; set; }
-
-        [XmlAttribute]
-        public string colonia { get; set; }
-
-        [XmlAttribute]
-        public string localidad { get; set; }
-
-        [XmlAttribute]
-        public string referencia { get; set; }
-
-        [XmlAttribute]
-        public string municipio { get; set; }
-
-        [XmlAttribute]
-        public string estado { get; set; }
-
-        [XmlAttribute]
-        public string pais { get; set; }
-
-        [XmlAttribute]
-        public string codigoPostal { get; set; }
     }
 
     [Serializable]
