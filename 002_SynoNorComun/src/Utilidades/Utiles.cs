@@ -318,7 +318,7 @@ namespace SynoNor.Comun.Utilidades
             if (!archivosXsdDesdeConfiguracion || "1.0" != version) return listaComplementoNamespace;
             string[,] complementos = { { "dividendos", "dividendos:Dividendos" }, { "intereses", "intereses:Intereses" }, { "pagosaextranjeros", "pagosaextranjeros:Pagosaextranjeros" } };
             string rutaXSD = rutaXSLT ?? "";
-            if (!rutaXSD.EndsWith(@"")) rutaXSD += @"";
+            if (!rutaXSD.EndsWith(@"\")) rutaXSD += @"\";
             for (int i = 0; i < complementos.GetLength(0); i++)
             {
                 string prefijo = complementos[i, 0];
