@@ -55,6 +55,13 @@ namespace SynoNor.Tests
             Assert.Equal(Entorno.Cliente.Thumbprint, certificado.Thumbprint);
             SoapException error = Assert.Throws<SoapException>(() => ServiciosUtil.validaFirmaInterfaz<InterfazLiberaServicioPeticion>(usuario, xml.Replace("31", "32"), out certificado));
             Assert.Equal("9007", Codigo(error));
+
+            XmlDocument doc = new XmlDocument();
+            doc.LoadXml(xml);
+            ServiciosUtil.FirmaXml(doc, Entorno.Cliente.GetRSAPrivateKey());
+            SignedXml firma = new SignedXml(doc);
+            firma.LoadXml((XmlElement)doc.GetElementsByTagName("Signature")[0]);
+            Assert.True(firma.CheckSignature());
         }
 
         private static TicketPeticion Ticket()
