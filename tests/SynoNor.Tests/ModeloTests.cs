@@ -107,6 +107,14 @@ namespace SynoNor.Tests
             foreach (var p in Datos.GetTypes().SelectMany(t => t.GetProperties()).Select(p => p.GetCustomAttribute<EdmRelationshipNavigationPropertyAttribute>()).Where(a => a != null && a.RelationshipNamespaceName == ns))
                 Assert.Contains(relaciones, r => r.RelationshipName == p.RelationshipName);
 
+            foreach (Type complejo in Datos.GetTypes().Where(t => t.GetCustomAttribute<EdmComplexTypeAttribute>()?.NamespaceName == ns))
+            {
+                XElement tipo = csdl.Elements(Csdl + "ComplexType").SingleOrDefault(e => (string)e.Attribute("Name") == complejo.GetCustomAttribute<EdmComplexTypeAttribute>().Name);
+                Assert.True(tipo != null, "falta el ComplexType " + complejo.Name);
+                Assert.Equal(complejo.GetProperties().Where(p => p.GetCustomAttribute<EdmScalarPropertyAttribute>() != null).Select(p => p.Name + ":" + EdmTipo(p.PropertyType)).OrderBy(n => n),
+                    tipo.Elements(Csdl + "Property").Select(e => (string)e.Attribute("Name") + ":" + (string)e.Attribute("Type")).OrderBy(n => n));
+            }
+
             var funciones = contexto.GetMethods(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly)
                 .Where(m => !m.Name.StartsWith("AddTo") && (m.ReturnType == typeof(int) || (m.ReturnType.IsGenericType && m.ReturnType.GetGenericTypeDefinition() == typeof(ObjectResult<>))))
                 .GroupBy(m => m.Name).ToList();
@@ -122,9 +130,6 @@ namespace SynoNor.Tests
                     Type fila = metodo.ReturnType.GetGenericArguments()[0];
                     string nombre = fila.GetCustomAttribute<EdmEntityTypeAttribute>()?.Name ?? fila.GetCustomAttribute<EdmComplexTypeAttribute>()?.Name;
                     esperado = "Collection(" + (nombre != null ? ns + "." + nombre : EdmTipo(fila)) + ")";
-                    if (fila.GetCustomAttribute<EdmComplexTypeAttribute>() != null)
-                        Assert.Contains(csdl.Elements(Csdl + "ComplexType"), e => (string)e.Attribute("Name") == nombre
-                            && e.Elements(Csdl + "Property").Count() == fila.GetProperties().Count(p => p.GetCustomAttribute<EdmScalarPropertyAttribute>() != null));
                 }
                 Assert.Equal(esperado, (string)import.Attribute("ReturnType"));
                 Assert.Equal(metodo.GetParameters().Count(p => p.ParameterType != typeof(MergeOption)), import.Elements(Csdl + "Parameter").Count());
