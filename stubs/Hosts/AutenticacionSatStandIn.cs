@@ -64,7 +64,7 @@ namespace SynoNor.StandIns
         /// Verifies the signed Timestamp and returns the token, or null when the header is missing
         /// or its signature does not verify.
         /// </summary>
-        public string Token(string peticion)
+        private string Token(string peticion)
         {
             try
             {

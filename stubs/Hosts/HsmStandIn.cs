@@ -72,7 +72,7 @@ namespace SynoNor.StandIns
         /// <summary>
         /// The digest follows the label's fixed tail "N00100101" and its own 6-digit length.
         /// </summary>
-        public string Responde(string comando)
+        private string Responde(string comando)
         {
             int inicio = comando.IndexOf("N00100101", 6 + 13, StringComparison.Ordinal) + 9;
             int largoDigesto = int.Parse(comando.Substring(inicio, 6));

@@ -94,11 +94,6 @@ namespace SynoNor.Tests
         }
 
         /// <summary>
-        /// The ASP.NET host's part runs in its own application domain: once System.Web has a
-        /// current request, Mono reads the settings from the web configuration for the rest of
-        /// the domain's life.
-        /// </summary>
-        /// <summary>
         /// An ASP.NET application on the output folder (its settings as web.config), as the web
         /// server hosts the service.
         /// </summary>
@@ -116,6 +111,11 @@ namespace SynoNor.Tests
             return NuevoAspnet().AplicacionWeb(web);
         }
 
+        /// <summary>
+        /// A new application domain (with the given settings file) for the host's part: once System.Web has a
+        /// current request, Mono reads the settings from the web configuration for the rest of
+        /// the domain's life.
+        /// </summary>
         public static Aspnet NuevoAspnet(string archivoConfiguracion = null)
         {
             AppDomainSetup setup = AppDomain.CurrentDomain.SetupInformation;
@@ -144,8 +144,8 @@ namespace SynoNor.Tests
         }
 
         /// <summary>
-        /// Stamps a TFD as the service does, under a request when conPeticion. Returns the serialized TFD and its cadena original,
-        /// or null and the fault's code.
+        /// Stamps a TFD as the service does, under a request when conPeticion. Returns the
+        /// serialized TFD and its cadena original, or null and the fault's code.
         /// </summary>
         public string[] Timbra(string carpeta, string selloCFD, bool conPeticion)
         {
