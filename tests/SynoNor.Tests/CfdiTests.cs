@@ -62,6 +62,9 @@ namespace SynoNor.Tests
             TimbreFiscalDigital tfd = new TimbreFiscalDigital { UUID = "6f1e8c9a-0000-4000-8000-000000000001", FechaTimbrado = new DateTime(2024, 1, 15, 10, 31, 0), selloCFD = "c2VsbG8=", noCertificadoSAT = "20001000000300022815" };
             Assert.Equal("||1.0|6f1e8c9a-0000-4000-8000-000000000001|2024-01-15T10:31:00|c2VsbG8=|20001000000300022815||", Utiles.obtieneCadenaOriginal(Utiles.EnumTipoXlst.TFD, Serializador.SerializaTFD(tfd)));
             Assert.Equal(Utiles.obtieneCadenaOriginal(Utiles.EnumTipoXlst.Cfdi, xml), Utiles.obtieneCadenaOriginal(xml, @".\sat\archivos\cfdi\3.2\local\xslt\cadenaoriginal_3_2.xslt"));
+            StringWriter prueba = new StringWriter();
+            SingletonXslCompiledTransform_CFDI_Prueba.Instancia.CompiladorXslt.Transform(XmlReader.Create(new StringReader(xml)), null, prueba);
+            Assert.Equal(Utiles.obtieneCadenaOriginal(Utiles.EnumTipoXlst.Cfdi, xml), prueba.ToString());
 
             SoapException vacio = Assert.Throws<SoapException>(() => Utiles.obtieneCadenaOriginal(Utiles.EnumTipoXlst.TFD, "<otro/>"));
             Assert.Equal("Error al generar la cadena original.", vacio.Message);
@@ -74,6 +77,9 @@ namespace SynoNor.Tests
             XmlReaderSettings settings = SingletonValidadorXmlCFDI.GeneraInstancia(true, true, "http://127.0.0.1/", @".\").XmlReaderSettings;
             Assert.Same(settings, SingletonValidadorXmlCFDI.Instancia.XmlReaderSettings);
             using (XmlReader lector = XmlReader.Create(new StringReader(xml), settings))
+                while (lector.Read()) { }
+
+            using (XmlReader lector = XmlReader.Create(new StringReader(xml), SingletonValidadorXml_Prueba.GeneraInstancia(true, true, "http://127.0.0.1/", @".\").XmlReaderSettings))
                 while (lector.Read()) { }
 
             XmlDocument doc = new XmlDocument();
