@@ -20,6 +20,7 @@ namespace SynoNor.Tests
     {
         private static readonly XNamespace Csdl = "http://schemas.microsoft.com/ado/2008/09/edm";
         private static readonly XNamespace Msl = "http://schemas.microsoft.com/ado/2008/09/mapping/cs";
+        private static readonly XNamespace Ssdl = "http://schemas.microsoft.com/ado/2009/02/edm/ssdl";
         private static readonly Assembly Datos = typeof(SynoNorEntities).Assembly;
 
         private static XElement Recurso(string nombre)
@@ -134,6 +135,37 @@ namespace SynoNor.Tests
                 Assert.Equal(esperado, (string)import.Attribute("ReturnType"));
                 Assert.Equal(metodo.GetParameters().Count(p => p.ParameterType != typeof(MergeOption)), import.Elements(Csdl + "Parameter").Count());
                 Assert.Contains(mapeo.Elements(Msl + "FunctionImportMapping"), e => (string)e.Attribute("FunctionImportName") == f.Key);
+            }
+        }
+
+        /// <summary>
+        /// Two rules EF's loader applies to every referential constraint of the conceptual and the store
+        /// model: a dependent end of "*" does not take exactly its entity's key as dependent properties
+        /// (error 113), and in the store model a dependent column has its principal column's type and
+        /// length (error 112). Either one stops the context from being built.
+        /// </summary>
+        [Theory]
+        [InlineData("SynoNorModel")]
+        [InlineData("PreferenteAModel")]
+        public void RestriccionesReferenciales_CumplenLasReglasDeEF(string ns)
+        {
+            foreach (XElement esquema in new[] { Recurso(ns + ".csdl"), Recurso(ns + ".ssdl") })
+            {
+                XNamespace x = esquema.Name.Namespace;
+                Dictionary<string, XElement> tipos = esquema.Elements(x + "EntityType").ToDictionary(e => (string)esquema.Attribute("Namespace") + "." + (string)e.Attribute("Name"));
+                foreach (XElement asociacion in esquema.Elements(x + "Association").Where(a => a.Element(x + "ReferentialConstraint") != null))
+                {
+                    XElement restriccion = asociacion.Element(x + "ReferentialConstraint");
+                    Func<string, XElement> extremo = papel => asociacion.Elements(x + "End").Single(e => (string)e.Attribute("Role") == (string)restriccion.Element(x + papel).Attribute("Role"));
+                    Func<string, string[]> propiedades = papel => restriccion.Element(x + papel).Elements(x + "PropertyRef").Select(e => (string)e.Attribute("Name")).ToArray();
+                    XElement dependiente = tipos[(string)extremo("Dependent").Attribute("Type")], principal = tipos[(string)extremo("Principal").Attribute("Type")];
+                    string nombre = x.NamespaceName + " " + (string)asociacion.Attribute("Name");
+                    if ((string)extremo("Dependent").Attribute("Multiplicity") == "*")
+                        Assert.False(propiedades("Dependent").OrderBy(n => n).SequenceEqual(dependiente.Element(x + "Key").Elements(x + "PropertyRef").Select(e => (string)e.Attribute("Name")).OrderBy(n => n)), nombre + ": el extremo * toma la llave");
+                    if (x != Ssdl) continue;
+                    Func<XElement, string, string> columna = (tipo, p) => tipo.Elements(x + "Property").Where(e => (string)e.Attribute("Name") == p).Select(e => (string)e.Attribute("Type") + "/" + (string)e.Attribute("MaxLength")).Single();
+                    Assert.True(propiedades("Principal").Select(p => columna(principal, p)).SequenceEqual(propiedades("Dependent").Select(p => columna(dependiente, p))), nombre + ": el tipo de la columna dependiente no es el de la principal");
+                }
             }
         }
     }
