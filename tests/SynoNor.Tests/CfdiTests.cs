@@ -56,8 +56,27 @@ namespace SynoNor.Tests
         public void CadenaOriginal_DelCfdiYDelTimbre()
         {
             string xml = Serializador.Serializa(Factura());
-            Assert.Equal("||3.2|2024-01-15T10:30:00|ingreso|Pago en una sola exhibicion|1000|MXN|1160|Efectivo|Monterrey, Nuevo Leon|AAA010101AAA|Emisor de Prueba|Juarez|100|Centro|Monterrey|Nuevo Leon|Mexico|64000|601|612|XAXX010101000|Publico|Hidalgo|Saltillo|Coahuila|Mexico|1|SERVICIO|Renta|600|600|CP-123|2|PIEZA|P1|Motor|200|400|1|Piston|50|50|ADU-1|2023-12-01|Nuevo Laredo|ISR|10|IVA|16|160||",
+            Assert.Equal("||3.2|2024-01-15T10:30:00|ingreso|Pago en una sola exhibicion|1000|MXN|1160|Efectivo|Monterrey, Nuevo Leon|AAA010101AAA|Emisor de Prueba|Juarez|100|Centro|Monterrey|Nuevo Leon|Mexico|64000|601|612|XAXX010101000|Publico|Hidalgo|Saltillo|Coahuila|Mexico|1|SERVICIO|Renta|600|600|CP-123|2|PIEZA|P1|Motor|200|400|ADU-1|2023-12-01|Nuevo Laredo|ISR|10|IVA|16|160||",
                 Utiles.obtieneCadenaOriginal(Utiles.EnumTipoXlst.Cfdi, xml));
+
+            // Complements: a concept's after its CuentaPredial, the comprobante's after Impuestos; the TFD has no template.
+            XmlDocument doc = new XmlDocument();
+            doc.LoadXml(xml);
+            const string cfdi = "http://www.sat.gob.mx/cfd/3";
+            XmlElement complementoConcepto = doc.CreateElement("cfdi", "ComplementoConcepto", cfdi);
+            complementoConcepto.InnerXml = "<iedu:instEducativas xmlns:iedu=\"http://www.sat.gob.mx/iedu\" version=\"1.0\" nombreAlumno=\"Ana  Perez\" CURP=\"PEAA000101MNLRNN09\" nivelEducativo=\"Primaria\" autRVOE=\"RVOE-1\"/>";
+            doc.GetElementsByTagName("Concepto", cfdi)[0].AppendChild(complementoConcepto);
+            XmlElement complemento = doc.CreateElement("cfdi", "Complemento", cfdi);
+            complemento.InnerXml = "<implocal:ImpuestosLocales xmlns:implocal=\"http://www.sat.gob.mx/implocal\" version=\"1.0\" TotaldeRetenciones=\"0.00\" TotaldeTraslados=\"24.00\">" +
+                "<implocal:TrasladosLocales ImpLocTrasladado=\"ISH\" TasadeTraslado=\"1.00\" Importe=\"24.00\"/></implocal:ImpuestosLocales>" +
+                "<tfd:TimbreFiscalDigital xmlns:tfd=\"http://www.sat.gob.mx/TimbreFiscalDigital\" version=\"1.0\" UUID=\"6f1e8c9a-0000-4000-8000-000000000001\"/>";
+            doc.DocumentElement.AppendChild(complemento);
+            Assert.EndsWith("|Mexico|1|SERVICIO|Renta|600|600|CP-123|1.0|Ana Perez|PEAA000101MNLRNN09|Primaria|RVOE-1|2|PIEZA|P1|Motor|200|400|ADU-1|2023-12-01|Nuevo Laredo|ISR|10|IVA|16|160|1.0|0.00|24.00|ISH|1.00|24.00||",
+                Utiles.obtieneCadenaOriginal(Utiles.EnumTipoXlst.Cfdi, doc.OuterXml));
+            Assert.Equal(CadenaRetencion + "|1.0|01|10|0|Sociedad Nacional|0.5||", SingletonXslCompiledTransformRetenciones(Retencion.Replace("</retenciones:Retenciones>",
+                "<retenciones:Complemento><dividendos:Dividendos xmlns:dividendos=\"http://www.sat.gob.mx/esquemas/retencionpago/1/dividendos\" Version=\"1.0\">" +
+                "<dividendos:DividOUtil CveTipDivOUtil=\"01\" MontISRAcredRetMexico=\"10\" MontISRAcredRetExtranjero=\"0\" TipoSocDistrDiv=\"Sociedad Nacional\"/><dividendos:Remanente ProporcionRem=\"0.5\"/>" +
+                "</dividendos:Dividendos></retenciones:Complemento></retenciones:Retenciones>")));
 
             TimbreFiscalDigital tfd = new TimbreFiscalDigital { UUID = "6f1e8c9a-0000-4000-8000-000000000001", FechaTimbrado = new DateTime(2024, 1, 15, 10, 31, 0), selloCFD = "c2VsbG8=", noCertificadoSAT = "20001000000300022815" };
             Assert.Equal("||1.0|6f1e8c9a-0000-4000-8000-000000000001|2024-01-15T10:31:00|c2VsbG8=|20001000000300022815||", Utiles.obtieneCadenaOriginal(Utiles.EnumTipoXlst.TFD, Serializador.SerializaTFD(tfd)));
@@ -88,13 +107,15 @@ namespace SynoNor.Tests
             SoapException error = Assert.Throws<SoapException>(() => { using (XmlReader lector = XmlReader.Create(new StringReader(doc.OuterXml), settings)) while (lector.Read()) { } });
             Assert.Equal("301", error.Detail.SelectSingleNode("Error/CodigoError").InnerText);
 
-            string retencion = "<retenciones:Retenciones xmlns:retenciones=\"http://www.sat.gob.mx/esquemas/retencionpago/1\" Version=\"1.0\" Sello=\"x\" NumCert=\"1\" Cert=\"x\" FechaExp=\"2024-01-15T10:00:00-06:00\" CveRetenc=\"14\">" +
-                "<retenciones:Emisor RFCEmisor=\"AAA010101AAA\"/><retenciones:Receptor Nacionalidad=\"Nacional\"><retenciones:Nacional RFCRecep=\"XAXX010101000\"/></retenciones:Receptor>" +
-                "<retenciones:Periodo MesIni=\"1\" MesFin=\"1\" Ejerc=\"2024\"/><retenciones:Totales montoTotOperacion=\"100\" montoTotGrav=\"100\" montoTotExent=\"0\" montoTotRet=\"10\"/></retenciones:Retenciones>";
-            using (XmlReader lector = XmlReader.Create(new StringReader(retencion), SingletonValidadorXmlRetension.Instancia.XmlReaderSettings))
+            using (XmlReader lector = XmlReader.Create(new StringReader(Retencion), SingletonValidadorXmlRetension.Instancia.XmlReaderSettings))
                 while (lector.Read()) { }
-            Assert.Equal("||1.0|2024-01-15T10:00:00-06:00|14|AAA010101AAA|Nacional|XAXX010101000|1|1|2024|100|100|0|10||", SingletonXslCompiledTransformRetenciones(retencion));
+            Assert.Equal(CadenaRetencion + "||", SingletonXslCompiledTransformRetenciones(Retencion));
         }
+
+        private const string Retencion = "<retenciones:Retenciones xmlns:retenciones=\"http://www.sat.gob.mx/esquemas/retencionpago/1\" Version=\"1.0\" Sello=\"x\" NumCert=\"1\" Cert=\"x\" FechaExp=\"2024-01-15T10:00:00-06:00\" CveRetenc=\"14\">" +
+            "<retenciones:Emisor RFCEmisor=\"AAA010101AAA\"/><retenciones:Receptor Nacionalidad=\"Nacional\"><retenciones:Nacional RFCRecep=\"XAXX010101000\"/></retenciones:Receptor>" +
+            "<retenciones:Periodo MesIni=\"1\" MesFin=\"1\" Ejerc=\"2024\"/><retenciones:Totales montoTotOperacion=\"100\" montoTotGrav=\"100\" montoTotExent=\"0\" montoTotRet=\"10\"/></retenciones:Retenciones>";
+        private const string CadenaRetencion = "||1.0|2024-01-15T10:00:00-06:00|14|AAA010101AAA|Nacional|XAXX010101000|1|1|2024|100|100|0|10";
 
         private static string SingletonXslCompiledTransformRetenciones(string xml)
         {
