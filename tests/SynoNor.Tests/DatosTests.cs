@@ -28,6 +28,12 @@ namespace SynoNor.Tests
 
             Assert.Equal("INSERT INTO Cotizacion (Id_Cotizacion,Folio,Id_Usuario,FormaDePago,Fecha,Agente,Total,Vigencia,CondicionesPago,Subtotal,IVA,Estatus,MetodoDePago,Refereicna1,Referencia2,Observaciones,Bit_Facturado,Bit_Cancelado,FoliosContratados,Fec_Liberacion,Miembro,MiembroDesde,Descuento,Id_Num_Emisor,CostoXTimbre,SerieFolioFactura,FechaFactura,RazonFaltaFactura) " +
                 "VALUES('11111111-2222-3333-4444-555555555555',0,'11111111-2222-3333-4444-555555555555','Pago en una sola exhibición','2024-03-05T10:20:30','O''Brien',116.50,0,0,100.43,16.07,'A','01','r1','r2','',1,0,0,'2024-03-05T10:20:30','m','2024-03-05T10:20:30',0,null,1.5,'A-1',null,'x')", sql);
+
+            // A culture with a decimal comma writes the same numbers.
+            var cultura = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("es-ES");
+            try { Assert.Equal(sql, c.ToSqlStatement()); }
+            finally { System.Threading.Thread.CurrentThread.CurrentCulture = cultura; }
         }
 
         [Fact]

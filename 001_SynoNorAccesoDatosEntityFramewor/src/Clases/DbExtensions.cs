@@ -66,7 +66,7 @@ namespace SynoNor.AccesoDatos.EntityFramework.Clases
                             arrKeysList.Add(prop.Name);
                             oValue = prop.GetValue(entity, null);
                             if (oValue != null)
-                                arrValuesList.Add(string.Format("{0}", oValue));
+                                arrValuesList.Add(string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0}", oValue));
                             else
                                 arrValuesList.Add(string.Format("{0}", "null"));
                             break;
