@@ -143,9 +143,10 @@ namespace SynoNor.Comun.Entidades.DeSistema.AccesoExpress
                     case Mono.Security.X509.X509ChainStatusFlags.UntrustedRoot:
                     case Mono.Security.X509.X509ChainStatusFlags.InvalidBasicConstraints:
                     case Mono.Security.X509.X509ChainStatusFlags.PartialChain:
-                        // The chain does not lead to one of the configured authority roots.
+                    default:
+                        // The chain does not lead to one of the configured authority roots, or has
+                        // a status not listed above.
                         throw ManejadorExcepciones.ThrowException(EnumErroresSynoNor.CertificadoEmisor_no_Firmado_Por_Autoriada, "El Certificado del Emisor no esta ha sido firmado por uno de los Certificados de Autoridad de SynoNor.");
-
 
                 }
 
