@@ -40,7 +40,7 @@ namespace SynoNor.Comun.Entidades.DeSistema.Servicios
                 //Obtenemos el certificado
                 certificadoPeticion = new X509Certificate2(Convert.FromBase64String(Comun.Utilidades.Criptografia.BouncyCastle.BouncyCastleCryptoUtil.Decrypt(usuarioServicioTimbrado.CertificadoInterfaz.PFX, true)),
                     Comun.Utilidades.Criptografia.BouncyCastle.BouncyCastleCryptoUtil.Decrypt(usuarioServicioTimbrado.CertificadoInterfaz.PWD, true),
-                    X509KeyStorageFlags.MachineKeySet | X509KeyStorageFlags.Exportable | X509KeyStorageFlags.PersistKeySet);
+                    X509KeyStorageFlags.MachineKeySet | X509KeyStorageFlags.Exportable);
 
                 RSACryptoServiceProvider Key = (RSACryptoServiceProvider)certificadoPeticion.PrivateKey;
 
