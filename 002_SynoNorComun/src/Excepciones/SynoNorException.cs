@@ -353,11 +353,11 @@ namespace SynoNor.Comun.Excepciones
         {
             if (ErrorCode != 0)
             {
-                // Same layout as GetUserMessage but with HTML line breaks; Message and Source are
-                // inserted without HTML encoding.
-                return string.Format("Error: {0}<br />Descripción: {1}<br />Método: {2}<br />Aplicación: {3}", ErrorCode, Message, this.TargetSite, Source);
+                // Same layout as GetUserMessage but with HTML line breaks; Message, method and Source are
+                // HTML-encoded before insertion.
+                return string.Format("Error: {0}<br />Descripción: {1}<br />Método: {2}<br />Aplicación: {3}", ErrorCode, System.Net.WebUtility.HtmlEncode(Message), System.Net.WebUtility.HtmlEncode(Convert.ToString(this.TargetSite)), System.Net.WebUtility.HtmlEncode(Source));
             }
-            return string.Format("Descripción: {0}<br />Método: {1}<br />Aplicación: {2}", Message, this.TargetSite, Source);
+            return string.Format("Descripción: {0}<br />Método: {1}<br />Aplicación: {2}", System.Net.WebUtility.HtmlEncode(Message), System.Net.WebUtility.HtmlEncode(Convert.ToString(this.TargetSite)), System.Net.WebUtility.HtmlEncode(Source));
         }
         #endregion
     }
