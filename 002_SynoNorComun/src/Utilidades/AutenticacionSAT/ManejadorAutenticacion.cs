@@ -17,6 +17,7 @@ namespace SynoNor.Comun.Utilidades.AutenticacionSAT
     public class ManejadorAutenticacion
     {           
 #region FUNCIONES
+        private static readonly object bloqueoFirma = new object();
         /// <summary>
         /// Genera un Token de Autenticación  
         /// </summary>
@@ -37,10 +38,14 @@ namespace SynoNor.Comun.Utilidades.AutenticacionSAT
 
                 // The signed header is left in the singleton's XmlCacheSignatureHeader. Concurrent
                 // callers share that one instance.
-                AutenticacionSingleton<AutenticacionCryptoSECLAN>.Instancia.obtenerXMLSignature(created, expired, configuracion.BlobCertificado_Publico,
-                    aplicativoModo, configuracion);
+                string xmlHeader;
+                lock (bloqueoFirma)
+                {
+                    AutenticacionSingleton<AutenticacionCryptoSECLAN>.Instancia.obtenerXMLSignature(created, expired, configuracion.BlobCertificado_Publico,
+                        aplicativoModo, configuracion);
 
-                string xmlHeader = AutenticacionSingleton<AutenticacionCryptoSECLAN>.Instancia.XmlCacheSignatureHeader;
+                    xmlHeader = AutenticacionSingleton<AutenticacionCryptoSECLAN>.Instancia.XmlCacheSignatureHeader;
+                }
                 if (!string.IsNullOrEmpty(xmlHeader))
                 {
                     string guardarTraza = ConfigurationManager.AppSettings["GuardarXML"];
@@ -82,9 +87,9 @@ namespace SynoNor.Comun.Utilidades.AutenticacionSAT
                         }
                         // An HTTP error status throws from GetResponse. It is logged below and the
                         // loop retries.
-                        WebResponse response = req.GetResponse();
-                        Stream streamRespuesta = response.GetResponseStream();
-                        StreamReader srResponse = new StreamReader(streamRespuesta);
+                        using (WebResponse response = req.GetResponse())
+                        using (Stream streamRespuesta = response.GetResponseStream())
+                        using (StreamReader srResponse = new StreamReader(streamRespuesta))
                         if (null != srResponse)
                         {
                             string responseString = srResponse.ReadToEnd() ?? String.Empty;
