@@ -147,7 +147,9 @@ namespace SynoNor.Comun.Utilidades.Criptografia
                 try
                 {
                     byte[] DataToEncrypt = Encoding.UTF8.GetBytes(stringToEncrypt);
-                    byte[] Results = oEncryptor.TransformFinalBlock(DataToEncrypt, 0, DataToEncrypt.Length);
+                    byte[] Results;
+                    lock (oEncryptor)
+                        Results = oEncryptor.TransformFinalBlock(DataToEncrypt, 0, DataToEncrypt.Length);
 
                     return Convert.ToBase64String(Results, 0, Results.Length);
                 }
@@ -174,7 +176,9 @@ namespace SynoNor.Comun.Utilidades.Criptografia
 
                 try
                 {
-                    byte[] Results = oDecryptor.TransformFinalBlock(DataToDecrypt, 0, DataToDecrypt.Length);
+                    byte[] Results;
+                    lock (oDecryptor)
+                        Results = oDecryptor.TransformFinalBlock(DataToDecrypt, 0, DataToDecrypt.Length);
 
                     return Encoding.UTF8.GetString(Results);
                 }
