@@ -169,6 +169,7 @@ namespace SynoNor.Tests
             dsCfdi.tblCFDIRow fila = (dsCfdi.tblCFDIRow)ds.tblCFDI.Rows[0];
             Assert.Equal("RFC: AAA010101AAA", fila.Emisor_RFC);
             Assert.Equal("XAXX010101000", fila.Receptor_RFC);
+            Assert.Equal("Saltillo, Coahuila, Mexico", fila.Receptor_Localidad);
             Assert.Equal(1160m, fila.Total);
             Assert.Equal("601, 612", fila.Regimen);
             Assert.Equal("MIL CIENTO SESENTA", fila.ImporteLetra);

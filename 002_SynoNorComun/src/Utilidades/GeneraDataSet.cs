@@ -189,10 +189,10 @@ namespace SynoNor.Comun.Utilidades
 					row.Receptor_CodigoPostal += string.Empty == (comprobante.Receptor.Domicilio.codigoPostal == null ? "" : comprobante.Receptor.Domicilio.codigoPostal) ? "" : comprobante.Receptor.Domicilio.codigoPostal ?? "";
 					row.Receptor_Referencia += string.Empty == (comprobante.Receptor.Domicilio.referencia == null ? "" : comprobante.Receptor.Domicilio.referencia) ? "" : comprobante.Receptor.Domicilio.referencia ?? "";
 
-					row.Receptor_Localidad = string.Empty == (comprobante.Receptor.Domicilio.localidad == null ? "" : comprobante.Receptor.Domicilio.localidad) ? "" : comprobante.Receptor.Domicilio.localidad;
-					row.Receptor_Municipio += string.Empty == (comprobante.Receptor.Domicilio.municipio == null ? "" : comprobante.Receptor.Domicilio.municipio) ? "" : (string.Empty == row.Receptor_Localidad ? "" : ", ") + comprobante.Receptor.Domicilio.municipio;
-					row.Receptor_Estado += string.Empty == (comprobante.Receptor.Domicilio.estado == null ? "" : comprobante.Receptor.Domicilio.estado) ? "" : (string.Empty == row.Receptor_Localidad ? "" : ", ") + comprobante.Receptor.Domicilio.estado;
-					row.Receptor_Pais += (string.Empty == row.Receptor_Localidad ? "" : ", ") + comprobante.Receptor.Domicilio.pais;
+					string receptorLocalidad = string.Empty == (comprobante.Receptor.Domicilio.localidad == null ? "" : comprobante.Receptor.Domicilio.localidad) ? "" : comprobante.Receptor.Domicilio.localidad;
+					row.Receptor_Municipio += string.Empty == (comprobante.Receptor.Domicilio.municipio == null ? "" : comprobante.Receptor.Domicilio.municipio) ? "" : (string.Empty == receptorLocalidad ? "" : ", ") + comprobante.Receptor.Domicilio.municipio;
+					row.Receptor_Estado += string.Empty == (comprobante.Receptor.Domicilio.estado == null ? "" : comprobante.Receptor.Domicilio.estado) ? "" : (string.Empty == receptorLocalidad ? "" : ", ") + comprobante.Receptor.Domicilio.estado;
+					row.Receptor_Pais += (string.Empty == receptorLocalidad ? "" : ", ") + comprobante.Receptor.Domicilio.pais;
 				}
 				// This must run after the stamp is read, because it serializes
 				// timbreFiscalDigital.
