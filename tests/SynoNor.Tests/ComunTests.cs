@@ -176,6 +176,7 @@ namespace SynoNor.Tests
             Assert.Equal("un mil doscientos cincuenta  Pesos 50/100 M.N.", IMEUtiles.ImporteEnLetra("1250.50"));
             Assert.Equal("veinticinco mil trescientos  Pesos 00/100 M.N.", IMEUtiles.ImporteEnLetra("25300"));
             Assert.Equal("Cero Pesos 00/100 M.N.", IMEUtiles.ImporteEnLetra("0.00"));
+            Assert.Equal("dos mil uno Pesos 00/100 M.N.", IMEUtiles.ImporteEnLetra("2001"));
 
             string ruta = Path.Combine(Entorno.Base, "mapa.txt");
             File.WriteAllText(ruta, "PUE|1\nPPD|2\n");

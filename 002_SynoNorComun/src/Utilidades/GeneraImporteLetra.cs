@@ -7,8 +7,8 @@ namespace SynoNor.Comun.Utilidades
     public class GeneraImporteLetra
     {
         /// <summary>
-        /// When flag is 1, unidad writes "un" instead of "uno" before mil/millones. It is never
-        /// reset, so it carries over to later calls on the same instance.
+        /// When flag is 1, unidad writes "un" instead of "uno" before mil/millones. It is reset
+        /// at the start of each conversion.
         /// </summary>
         int flag;
         public int numero;
@@ -278,7 +278,9 @@ namespace SynoNor.Comun.Utilidades
             else if (numero >= 2000 && numero < 10000)
             {
                 flag = 1;
-                num_letram = unidad(numero / 1000) + " mil " + centena(numero % 1000);
+                num_letram = unidad(numero / 1000) + " mil ";
+                flag = 0;
+                num_letram = num_letram + centena(numero % 1000);
             }
             else if (numero < 1000)
                 num_letram = centena(numero);
@@ -292,7 +294,7 @@ namespace SynoNor.Comun.Utilidades
                 num_letradm = "diez mil";
             if (numero > 10000 && numero < 20000)
             {
-                flag = 1;
+                flag = 0;
                 // No space before "mil". For example, 15000 becomes "quince mil ", since decena
                 // leaves a trailing space for the teens.
                 num_letradm = decena((int)(numero / 1000)) + "mil " + centena(numero % 1000);
@@ -302,7 +304,9 @@ namespace SynoNor.Comun.Utilidades
                 flag = 1;
                 // miles receives only the last three digits, so the result is centena of that
                 // remainder. For example, 25300 becomes "veinte  mil trescientos " (two spaces).
-                num_letradm = decena((int)numero / 1000) + " mil " + miles(numero % 1000);
+                num_letradm = decena((int)numero / 1000) + " mil ";
+                flag = 0;
+                num_letradm = num_letradm + miles(numero % 1000);
             }
             else if (numero < 10000)
                 num_letradm = miles(numero);
@@ -318,7 +322,9 @@ namespace SynoNor.Comun.Utilidades
             {
                 flag = 1;
                 // For example, 250000 becomes "doscientos cincuenta  mil ".
-                num_letracm = centena((int)numero / 1000) + " mil " + centena(numero % 1000);
+                num_letracm = centena((int)numero / 1000) + " mil ";
+                flag = 0;
+                num_letracm = num_letracm + centena(numero % 1000);
             }
             if (numero < 100000)
                 num_letracm = decmiles(numero);
@@ -330,14 +336,16 @@ namespace SynoNor.Comun.Utilidades
         {
             if (numero >= 1000000 && numero < 2000000)
             {
-                flag = 1;
+                flag = 0;
                 // "Un" is capitalised here, unlike every other word produced.
                 num_letramm = "Un millon " + cienmiles(numero % 1000000);
             }
             else if (numero >= 2000000 && numero < 10000000)
             {
                 flag = 1;
-                num_letramm = unidad((int)numero / 1000000) + " millones " + cienmiles(numero % 1000000);
+                num_letramm = unidad((int)numero / 1000000) + " millones ";
+                flag = 0;
+                num_letramm = num_letramm + cienmiles(numero % 1000000);
             }
             else if (numero < 1000000)
                 num_letramm = cienmiles(numero);
@@ -351,14 +359,16 @@ namespace SynoNor.Comun.Utilidades
                 num_letradmm = "diez millones";
             if (numero > 10000000 && numero < 20000000)
             {
-                flag = 1;
+                flag = 0;
                 // No space before "millones", the same as for the teens in decmiles.
                 num_letradmm = decena((int)numero / 1000000) + "millones " + cienmiles(numero % 1000000);
             }
             if (numero >= 20000000 && numero < 100000000)
             {
                 flag = 1;
-                num_letradmm = decena((int)numero / 1000000) + " millones " + millon(numero % 1000000);
+                num_letradmm = decena((int)numero / 1000000) + " millones ";
+                flag = 0;
+                num_letradmm = num_letradmm + millon(numero % 1000000);
             }
             if (numero < 10000000)
                 num_letradmm = millon(numero);
@@ -372,6 +382,7 @@ namespace SynoNor.Comun.Utilidades
         /// </summary>
         public string convertirLetras(int numero)
         {
+            flag = 0;
             num_letras = decmillon(numero);
 
             return num_letras;
