@@ -177,6 +177,7 @@ namespace SynoNor.Tests
             Assert.Equal("veinticinco mil trescientos  Pesos 00/100 M.N.", IMEUtiles.ImporteEnLetra("25300"));
             Assert.Equal("Cero Pesos 00/100 M.N.", IMEUtiles.ImporteEnLetra("0.00"));
             Assert.Equal("dos mil uno Pesos 00/100 M.N.", IMEUtiles.ImporteEnLetra("2001"));
+            Assert.Equal("uno Pesos 5/1000 M.N.", IMEUtiles.ImporteEnLetra("1.005"));
 
             string ruta = Path.Combine(Entorno.Base, "mapa.txt");
             File.WriteAllText(ruta, "PUE|1\nPPD|2\n");

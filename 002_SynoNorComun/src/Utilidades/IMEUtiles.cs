@@ -104,7 +104,7 @@ namespace SynoNor.Comun.Utilidades
 
 
                 //convertir la parte decimal
-                if (cents < 10)
+                if (cents < 10 && x100.Length <= 2)
                 {
                     // Two-digit cents below 10 get the leading zero back, as in "05/100". No
                     // decimals gives "00/100".
