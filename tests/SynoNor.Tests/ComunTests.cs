@@ -151,6 +151,7 @@ namespace SynoNor.Tests
             merge.AddFile(Pdf(1));
             byte[] unido = merge.Execute();
             Assert.Equal(3, new iTextSharp.text.pdf.PdfReader(unido).NumberOfPages);
+            Assert.EndsWith("%%EOF\n", System.Text.Encoding.ASCII.GetString(unido), StringComparison.Ordinal);
         }
 
         private static byte[] Pdf(int paginas)

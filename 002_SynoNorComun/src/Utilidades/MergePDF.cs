@@ -102,10 +102,9 @@ namespace SynoNor.Comun.Utilidades
                 doc.Close();
             }
 
-            // GetBuffer returns the whole internal buffer, which can be longer than ms.Length and
-            // end in unused zero bytes. An empty list makes Close throw because the document has
-            // no pages.
-            return ms.GetBuffer();
+            // ToArray copies only the written bytes, up to ms.Length. An empty list makes Close
+            // throw because the document has no pages.
+            return ms.ToArray();
 
         }
 
