@@ -42,12 +42,6 @@ namespace SynoNor.Tests
             Directory.CreateDirectory(Path.Combine(Base, "PAC_Pruebas"));
             File.WriteAllBytes(Path.Combine(Base, "PAC_Pruebas", "pac.pfx"), Pfx(CertPac, LlavePac, PasswordPac));
             File.WriteAllBytes(Path.Combine(Base, "PAC_Pruebas", "pac.cer"), CertPac.GetEncoded());
-            // Outside a request SATConfiguracion reads the PAC files from the assembly's folder
-            // with "bin" taken out of its path.
-            string rutaEjecucion = Path.GetDirectoryName(new Uri(typeof(SynoNor.Comun.Utilidades.SATConfiguracion).Assembly.CodeBase).LocalPath).Replace("bin", "");
-            Directory.CreateDirectory(Path.Combine(rutaEjecucion, "PAC_Pruebas"));
-            foreach (string archivo in new[] { "pac.pfx", "pac.cer" })
-                File.Copy(Path.Combine(Base, "PAC_Pruebas", archivo), Path.Combine(rutaEjecucion, "PAC_Pruebas", archivo), true);
         }
 
         public static void Inicia()

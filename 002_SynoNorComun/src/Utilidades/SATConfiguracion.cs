@@ -55,7 +55,10 @@ namespace SynoNor.Comun.Utilidades
 			}
 			else
 			{
-				this.RutaEjecucion = System.IO.Path.GetDirectoryName(new System.Uri( System.Reflection.Assembly.GetExecutingAssembly().CodeBase).LocalPath).Replace("bin", "");
+				string rutaEnsamblado = System.IO.Path.GetDirectoryName(new System.Uri( System.Reflection.Assembly.GetExecutingAssembly().CodeBase).LocalPath);
+				if (System.IO.Path.GetFileName(rutaEnsamblado) == "bin")
+					rutaEnsamblado = rutaEnsamblado.Substring(0, rutaEnsamblado.Length - "bin".Length);
+				this.RutaEjecucion = rutaEnsamblado;
 				// Path.Combine below and other callers rely on this trailing backslash.
 				if (!this.RutaEjecucion.EndsWith("\\"))
 					this.RutaEjecucion += "\\";

@@ -86,8 +86,11 @@ namespace SynoNor.Comun.Utilidades
                 if (String.IsNullOrEmpty(rutaEjecucion))
                 {
                     // Outside a web context the path comes from the executing assembly's location,
-                    // with "bin" removed from it.
-                    this.RutaEjecucion = System.IO.Path.GetDirectoryName(new Uri(System.Reflection.Assembly.GetExecutingAssembly().CodeBase).LocalPath).Replace("bin", "");
+                    // without its last folder when that folder is "bin".
+                    string rutaEnsamblado = System.IO.Path.GetDirectoryName(new Uri(System.Reflection.Assembly.GetExecutingAssembly().CodeBase).LocalPath);
+                    if (System.IO.Path.GetFileName(rutaEnsamblado) == "bin")
+                        rutaEnsamblado = rutaEnsamblado.Substring(0, rutaEnsamblado.Length - "bin".Length);
+                    this.RutaEjecucion = rutaEnsamblado;
                 }
 
                 // Only this branch forces a trailing backslash; Path.Combine below accepts the
