@@ -66,8 +66,8 @@ namespace SynoNor.Comun.Utilidades
         {
             configValidadorXml = new XmlReaderSettings();
             configValidadorXml.XmlResolver = null;
-            // With DtdProcessing.Parse, documents that carry a DTD are read rather than rejected.
-            configValidadorXml.DtdProcessing = DtdProcessing.Parse;
+            // With DtdProcessing.Ignore, the DTD of a document is skipped rather than rejected.
+            configValidadorXml.DtdProcessing = DtdProcessing.Ignore;
             configValidadorXml.Schemas.XmlResolver = null;
 
             //Como no se cambia dentro de las configuraciones la validación, siempre manda los eventos en caso de error => asi que le puse la validación del xml en la carga de archivos.
