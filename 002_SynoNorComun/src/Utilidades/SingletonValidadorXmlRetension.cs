@@ -64,8 +64,9 @@ namespace SynoNor.Comun.Utilidades
         {
             xmlReaderSettings = new XmlReaderSettings();
             xmlReaderSettings.XmlResolver = null;
-            // With DtdProcessing.Parse, documents that carry a DTD are read rather than rejected.
-            xmlReaderSettings.DtdProcessing = DtdProcessing.Parse;
+            // With DtdProcessing.Ignore, documents that carry a DTD are read rather than rejected,
+            // but the DTD itself is skipped.
+            xmlReaderSettings.DtdProcessing = DtdProcessing.Ignore;
             xmlReaderSettings.Schemas.XmlResolver = null;
 
             xmlReaderSettings.ValidationEventHandler += new ValidationEventHandler(configValidadorXml_ValidationEventHandler);
