@@ -285,7 +285,7 @@ namespace SynoNor.Comun.Utilidades
                         {
 
                             // Imported without Exportable, unlike the single-blob overload.
-                            certEmisor = new X509Certificate2(certBytes, clave, X509KeyStorageFlags.PersistKeySet);
+                            certEmisor = new X509Certificate2(certBytes, clave, X509KeyStorageFlags.DefaultKeySet);
                         }
                     }
                     else

@@ -52,8 +52,7 @@ namespace SynoNor.Comun.Utilidades
                         certificadoPeticion = new X509Certificate2(Convert.FromBase64String(BouncyCastleCryptoUtil.Decrypt(certificado.PFX, true, "")),
                                                   BouncyCastleCryptoUtil.Decrypt(certificado.PWD, true, ""),
                                                   X509KeyStorageFlags.MachineKeySet |
-                                                  X509KeyStorageFlags.Exportable |
-                                                  X509KeyStorageFlags.PersistKeySet);
+                                                  X509KeyStorageFlags.Exportable);
 
 
                         RSACryptoServiceProvider privateKey = (RSACryptoServiceProvider) certificadoPeticion.PrivateKey;
