@@ -8,7 +8,7 @@ using Xunit;
 namespace SynoNor.Tests
 {
     /// <summary>
-    /// C12, C13, C14: CFDI files stored under base\yyyy\MM\dd\rfc\uuid in the numbered storages and read
+    /// CFDI files stored under base\yyyy\MM\dd\rfc\uuid in the numbered storages and read
     /// back; the TFD insert script; XML files under the application.
     /// </summary>
     public class AlmacenTests

@@ -11,7 +11,7 @@ using Xunit;
 namespace SynoNor.Tests
 {
     /// <summary>
-    /// C3: the SAT authentication token, against the stand-in of SAT's authentication service.
+    /// The SAT authentication token, against the stand-in of SAT's authentication service.
     /// </summary>
     public class AutenticacionTests
     {

@@ -13,7 +13,7 @@ using Xunit;
 namespace SynoNor.Tests
 {
     /// <summary>
-    /// C6, C7, C8, C17: CFDI 3.2 classes, cadena original, XSD validation, TFD insert and the report DataSet.
+    /// CFDI 3.2 classes, cadena original, XSD validation, TFD insert and the report DataSet.
     /// </summary>
     public class CfdiTests
     {

@@ -22,7 +22,7 @@ using Xunit;
 namespace SynoNor.Tests
 {
     /// <summary>
-    /// C1, C2, C9, C11, C16, C18, C22, C23, C24: encryption, certificates, faults and small utilities.
+    /// Encryption, certificates, faults and small utilities.
     /// </summary>
     public class ComunTests
     {

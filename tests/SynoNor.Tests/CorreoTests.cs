@@ -12,7 +12,7 @@ using Xunit;
 namespace SynoNor.Tests
 {
     /// <summary>
-    /// C15: templated e-mail through the SMTP server of the settings (Debian's aiosmtpd on
+    /// Templated e-mail through the SMTP server of the settings (Debian's aiosmtpd on
     /// 127.0.0.1, which writes each message into a Maildir).
     /// </summary>
     public class CorreoTests

@@ -6,7 +6,7 @@ using Xunit;
 namespace SynoNor.Tests
 {
     /// <summary>
-    /// D1, D2: the data layer's own helpers.
+    /// The data layer's own helpers.
     /// </summary>
     public class DatosTests
     {

@@ -18,7 +18,7 @@ using Xunit;
 namespace SynoNor.Tests
 {
     /// <summary>
-    /// C19, C20, C21: interface signatures, tickets and Acceso Express requests, with certificates
+    /// Interface signatures, tickets and Acceso Express requests, with certificates
     /// that the root in "raices" signs (Cliente) or does not (Ajeno).
     /// </summary>
     public class MensajesFirmadosTests

@@ -12,7 +12,7 @@ using Xunit;
 namespace SynoNor.Tests
 {
     /// <summary>
-    /// D3, D4: Entity Framework demands that the conceptual model and the classes match member
+    /// Entity Framework demands that the conceptual model and the classes match member
     /// for member. Mono cannot load the metadata, so the embedded CSDL and MSL are read as XML and
     /// checked against the classes and the assembly's relationship attributes.
     /// </summary>

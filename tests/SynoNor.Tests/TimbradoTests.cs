@@ -12,7 +12,7 @@ using Xunit;
 namespace SynoNor.Tests
 {
     /// <summary>
-    /// C4, C5: the SAT/PAC settings and the TFD stamp, with the PAC key and with the HSM.
+    /// The SAT/PAC settings and the TFD stamp, with the PAC key and with the HSM.
     /// </summary>
     public class TimbradoTests
     {
