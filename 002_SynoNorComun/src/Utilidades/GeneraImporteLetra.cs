@@ -297,14 +297,14 @@ namespace SynoNor.Comun.Utilidades
                 flag = 0;
                 // No space before "mil". For example, 15000 becomes "quince mil ", since decena
                 // leaves a trailing space for the teens.
-                num_letradm = decena((int)(numero / 1000)) + "mil " + centena(numero % 1000);
+                num_letradm = decena(numero / 1000) + "mil " + centena(numero % 1000);
             }
             else if (numero >= 20000 && numero < 100000)
             {
                 flag = 1;
                 // miles receives only the last three digits, so the result is centena of that
                 // remainder. For example, 25300 becomes "veinte  mil trescientos " (two spaces).
-                num_letradm = decena((int)numero / 1000) + " mil ";
+                num_letradm = decena(numero / 1000) + " mil ";
                 flag = 0;
                 num_letradm = num_letradm + miles(numero % 1000);
             }
@@ -322,7 +322,7 @@ namespace SynoNor.Comun.Utilidades
             {
                 flag = 1;
                 // For example, 250000 becomes "doscientos cincuenta  mil ".
-                num_letracm = centena((int)numero / 1000) + " mil ";
+                num_letracm = centena(numero / 1000) + " mil ";
                 flag = 0;
                 num_letracm = num_letracm + centena(numero % 1000);
             }
@@ -343,7 +343,7 @@ namespace SynoNor.Comun.Utilidades
             else if (numero >= 2000000 && numero < 10000000)
             {
                 flag = 1;
-                num_letramm = unidad((int)numero / 1000000) + " millones ";
+                num_letramm = unidad(numero / 1000000) + " millones ";
                 flag = 0;
                 num_letramm = num_letramm + cienmiles(numero % 1000000);
             }
@@ -361,12 +361,12 @@ namespace SynoNor.Comun.Utilidades
             {
                 flag = 0;
                 // No space before "millones", the same as for the teens in decmiles.
-                num_letradmm = decena((int)numero / 1000000) + "millones " + cienmiles(numero % 1000000);
+                num_letradmm = decena(numero / 1000000) + "millones " + cienmiles(numero % 1000000);
             }
             if (numero >= 20000000 && numero < 100000000)
             {
                 flag = 1;
-                num_letradmm = decena((int)numero / 1000000) + " millones ";
+                num_letradmm = decena(numero / 1000000) + " millones ";
                 flag = 0;
                 num_letradmm = num_letradmm + millon(numero % 1000000);
             }
