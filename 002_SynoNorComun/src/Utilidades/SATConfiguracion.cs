@@ -41,6 +41,17 @@ namespace SynoNor.Comun.Utilidades
 		private byte[] blobCertificado_Publico;
 
 		/// <summary>
+		/// The folder of this assembly, without its last folder when that folder is "bin".
+		/// </summary>
+		internal static string RutaEnsamblado()
+		{
+			string rutaEnsamblado = System.IO.Path.GetDirectoryName(new System.Uri( System.Reflection.Assembly.GetExecutingAssembly().CodeBase).LocalPath);
+			if (System.IO.Path.GetFileName(rutaEnsamblado) == "bin")
+				rutaEnsamblado = rutaEnsamblado.Substring(0, rutaEnsamblado.Length - "bin".Length);
+			return rutaEnsamblado;
+		}
+
+		/// <summary>
 		/// The constructor is private so that only Instancia creates an instance. It throws if a
 		/// required key is missing or unparsable, or if the certificate file cannot be read.
 		/// </summary>
@@ -55,10 +66,7 @@ namespace SynoNor.Comun.Utilidades
 			}
 			else
 			{
-				string rutaEnsamblado = System.IO.Path.GetDirectoryName(new System.Uri( System.Reflection.Assembly.GetExecutingAssembly().CodeBase).LocalPath);
-				if (System.IO.Path.GetFileName(rutaEnsamblado) == "bin")
-					rutaEnsamblado = rutaEnsamblado.Substring(0, rutaEnsamblado.Length - "bin".Length);
-				this.RutaEjecucion = rutaEnsamblado;
+				this.RutaEjecucion = RutaEnsamblado();
 				// Path.Combine below and other callers rely on this trailing backslash.
 				if (!this.RutaEjecucion.EndsWith("\\"))
 					this.RutaEjecucion += "\\";

@@ -87,10 +87,7 @@ namespace SynoNor.Comun.Utilidades
                 {
                     // Outside a web context the path comes from the executing assembly's location,
                     // without its last folder when that folder is "bin".
-                    string rutaEnsamblado = System.IO.Path.GetDirectoryName(new Uri(System.Reflection.Assembly.GetExecutingAssembly().CodeBase).LocalPath);
-                    if (System.IO.Path.GetFileName(rutaEnsamblado) == "bin")
-                        rutaEnsamblado = rutaEnsamblado.Substring(0, rutaEnsamblado.Length - "bin".Length);
-                    this.RutaEjecucion = rutaEnsamblado;
+                    this.RutaEjecucion = SATConfiguracion.RutaEnsamblado();
                 }
 
                 // Only this branch forces a trailing backslash; Path.Combine below accepts the
