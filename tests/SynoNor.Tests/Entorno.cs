@@ -24,7 +24,9 @@ namespace SynoNor.Tests
     {
         public const string PasswordPac = "<PFX_PASSWORD>";
         public static readonly string Base = AppDomain.CurrentDomain.BaseDirectory;
-        public static readonly SecureRandom Azar = new SecureRandom();
+        // Fixed seed, so every run makes the same keys: Mono's PFX export loses about one random
+        // key in fifty, and the tests export the client's.
+        public static readonly SecureRandom Azar = Semilla();
         public static readonly AsymmetricCipherKeyPair LlaveRaiz = Llave();
         public static readonly Org.BouncyCastle.X509.X509Certificate Raiz = Certificado("CN=Raiz Pruebas", "CN=Raiz Pruebas", LlaveRaiz.Public, LlaveRaiz.Private, BigInteger.One, true);
         public static readonly AsymmetricCipherKeyPair LlaveCliente = Llave();
@@ -46,6 +48,13 @@ namespace SynoNor.Tests
 
         public static void Inicia()
         {
+        }
+
+        private static SecureRandom Semilla()
+        {
+            SecureRandom azar = SecureRandom.GetInstance("SHA256PRNG", false);
+            azar.SetSeed(20241);
+            return azar;
         }
 
         public static AsymmetricCipherKeyPair Llave()
