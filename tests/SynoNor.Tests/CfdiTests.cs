@@ -203,6 +203,10 @@ namespace SynoNor.Tests
             Assert.Equal(new System.Drawing.Size(99, 17), System.Drawing.Image.FromStream(new MemoryStream(filaSinLogo.LogoBlob)).Size);
             Assert.Null(GeneraDataSet.GeneradsCfdi(true, factura, Path.Combine(Entorno.Base, "sat", "archivos", "TFD", "1.0", "cadenaoriginal_TFD_1_0.xslt"), Path.Combine(Entorno.Base, "no-existe", "logo.png")));
             Assert.Null(GeneraDataSet.GeneradsCfdi(true, factura, "no-existe.xslt", logo));
+
+            // A voucher not yet stamped gets its report too, with no UUID.
+            dsCfdi sinTimbre = GeneraDataSet.GeneradsCfdi(true, Factura(), Path.Combine(Entorno.Base, "sat", "archivos", "TFD", "1.0", "cadenaoriginal_TFD_1_0.xslt"), logo);
+            Assert.Equal(string.Empty, ((dsCfdi.tblCFDIRow)sinTimbre.tblCFDI.Rows[0]).UUID);
         }
     }
 }

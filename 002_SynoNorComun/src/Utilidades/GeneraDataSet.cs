@@ -367,7 +367,7 @@ namespace SynoNor.Comun.Utilidades
 					comprobante.Emisor.rfc.ToUpper(),
 					comprobante.Receptor.rfc.ToUpper(),
 					comprobante.total.ToString("0000000000.000000"),
-					timbreFiscalDigital.UUID.ToUpper());
+					row.UUID);
 				Image img_ = qrCode.Encode(qrCadena);
 				MemoryStream ms = new MemoryStream();
 				img_.Save(ms, ImageFormat.Bmp);
