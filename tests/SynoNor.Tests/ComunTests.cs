@@ -122,6 +122,11 @@ namespace SynoNor.Tests
                 Assert.Null(Utiles.EscalaImagen(grande, 2000, 2000, ".png"));
                 Assert.Equal(new Size(1000, 500), Utiles.Base64AImagen(Utiles.ImagenABase64(grande)).Size);
             }
+            // Each side against its own maximum, and the result fits both.
+            using (Bitmap ancha = new Bitmap(500, 100))
+                Assert.Equal(new Size(400, 80), Utiles.EscalaImagen(ancha, 600, 400, ".png").Size);
+            using (Bitmap alta = new Bitmap(500, 450))
+                Assert.Equal(new Size(333, 300), Utiles.EscalaImagen(alta, 300, 400, ".png").Size);
             using (Bitmap color = new Bitmap(2, 1))
             {
                 color.SetPixel(0, 0, Color.FromArgb(255, 30, 60, 90));

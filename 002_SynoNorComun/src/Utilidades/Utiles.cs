@@ -499,11 +499,11 @@ namespace SynoNor.Comun.Utilidades
                 int originalW = img.Size.Width;
                 int originalH = img.Size.Height;
 
-                // A side is scaled only when it exceeds both maxima, and width takes priority. For
-                // example, 1000x500 with maxWidth 400 and maxHeight 300 gives delta 2.5 and a
-                // result of 400x200.
-                bool escalaAncho = maxWidth > 0 && originalW > maxWidth && originalW > maxHeight;
-                bool escalaAlto = maxHeight > 0 && originalH > maxHeight && originalH > maxWidth;
+                // A side is scaled when it exceeds its own maximum; the side that exceeds it the
+                // most sets the ratio, so the other one fits too. For example, 1000x500 with
+                // maxWidth 400 and maxHeight 300 gives delta 2.5 and a result of 400x200.
+                bool escalaAncho = maxWidth > 0 && originalW > maxWidth && (maxHeight <= 0 || (long)originalW * maxHeight >= (long)originalH * maxWidth);
+                bool escalaAlto = maxHeight > 0 && originalH > maxHeight;
                 bool resized = escalaAncho || escalaAlto;
 
                 // When no resize is needed, or on any error, the method returns null, not the
