@@ -1893,10 +1893,10 @@ namespace SynoNor.AccesoDatos.EntityFramework
         }
 
         /// <summary>
-        /// Data half of the recipient search. This wrapper is declared as returning int, so it
-        /// yields the affected-row count rather than the rows the procedure selects.
+        /// Data half of the recipient search: the page of the issuer's recipients that the
+        /// procedure selects.
         /// </summary>
-        public int spCatReceptor_BuscarObtenerDatos(Nullable<int> limite, string direccion, string campoOrdenar, Nullable<int> iniciaEn, Nullable<global::System.Guid> id_Num_Emisor, string texto, Nullable<int> filtroBuscarReceptor)
+        public ObjectResult<CatReceptor> spCatReceptor_BuscarObtenerDatos(Nullable<int> limite, string direccion, string campoOrdenar, Nullable<int> iniciaEn, Nullable<global::System.Guid> id_Num_Emisor, string texto, Nullable<int> filtroBuscarReceptor)
         {
             // Limite and IniciaEn carry the page size and the zero- or one-based offset the
             // procedure expects. For example, a limit of 25 and a start of 50 request the third
@@ -1931,7 +1931,7 @@ namespace SynoNor.AccesoDatos.EntityFramework
                 new ObjectParameter("FiltroBuscarReceptor", filtroBuscarReceptor) :
                 new ObjectParameter("FiltroBuscarReceptor", typeof(int));
     
-            return base.ExecuteFunction("spCatReceptor_BuscarObtenerDatos", limiteParameter, direccionParameter, campoOrdenarParameter, iniciaEnParameter, id_Num_EmisorParameter, textoParameter, filtroBuscarReceptorParameter);
+            return base.ExecuteFunction<CatReceptor>("spCatReceptor_BuscarObtenerDatos", limiteParameter, direccionParameter, campoOrdenarParameter, iniciaEnParameter, id_Num_EmisorParameter, textoParameter, filtroBuscarReceptorParameter);
         }
 
         /// <summary>
